@@ -1,0 +1,44 @@
+using System.Windows.Forms;
+using Util;
+
+namespace TALDARIA
+{
+    /// <summary>
+    /// Register addresses a master writes to or reads back from. They run contiguously from 10 to
+    /// 28. Each command is followed by its result register. A value that needs two registers takes
+    /// High then Low at consecutive addresses.
+    /// </summary>
+    public class ControlRegisterAddresses
+    {
+        /// <summary>
+        /// Keep the addresses contiguous and in this order. The data fields in ControlRegisterData
+        /// are numbered on the assumption that 40001 + address gives the field number. For example,
+        /// address 10 pairs with the field m_40011.
+        /// </summary>
+        public const int ClearCommand = 10;
+        public const int _02_ClearResult = 11;
+        public const int _03_Operation = 12;
+        public const int _04_OperationResult = 13;
+        /// <summary>
+        /// ProductChange, the three ranges and TareWeight each span two registers (High, Low). The
+        /// result register comes right after Low.
+        /// </summary>
+        public const int _05_ProductChange_High = 14;
+        public const int _06_ProductChange_Low = 15;
+        public const int _07_ProductChangeResult = 16;
+        public const int _08_UnderRange_High = 17;
+        public const int _09_UnderRange_Low = 18;
+        public const int _10_UnderRangeResult = 19;
+        public const int _11_PassRange_High = 20;
+        public const int _12_PassRange_Low = 21;
+        public const int _13_PassRangeResult = 22;
+        public const int _14_OverRange_High = 23;
+        public const int _15_OverRange_Low = 24;
+        public const int _16_OverRangeResult = 25;
+        public const int _17_TareWeight_High = 26;
+        public const int _18_TareWeight_Low = 27;
+        public const int _19_TareWeightResult = 28;
+  
+  
+    }
+}
