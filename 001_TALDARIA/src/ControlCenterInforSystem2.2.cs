@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using DataStore;
+using static TALDARIA.DataStore;
 using GalnetixGraphics = GalnetixLCM500.GalnetixGraphics;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;

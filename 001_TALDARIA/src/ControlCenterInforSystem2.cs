@@ -2,7 +2,7 @@ using TALDARIA.Forms;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DataStore;
+using static TALDARIA.DataStore;
 using SmartX;
 
 namespace TALDARIA

@@ -4,7 +4,8 @@ using System.Drawing;
 
 using SmartX;
 using TALDARIA.Forms;
-using DataStore;
+using static TALDARIA.DataStore;
+using GalnetixGraphics = GalnetixLCM500.GalnetixGraphics;
 
 namespace TALDARIA
 {
@@ -120,51 +121,51 @@ namespace TALDARIA
                     // name of the "none" entry.
                     switch (num)
                     {
-                        case (int)DataStore.SerialCommunicationSelection.Keiner:
+                        case (int)DataStore.SerialMode.f0_None:
                             return "Keiner";
-                        case (int)DataStore.SerialCommunicationSelection.STD1:
+                        case (int)DataStore.SerialMode.STD1:
                             return "STD1";
-                        case (int)DataStore.SerialCommunicationSelection.Remote:
+                        case (int)DataStore.SerialMode.f2_Remote:
                             return "Fernzugriff";
-                        case (int)DataStore.SerialCommunicationSelection.Printer:
+                        case (int)DataStore.SerialMode.f3_Printer:
                             return "Drucker";
-                        case (int)DataStore.SerialCommunicationSelection.imaje9410_1:
+                        case (int)DataStore.SerialMode.f4_imaje_9410_OPT1:
                             return "imaje9410-1";
-                        case (int)DataStore.SerialCommunicationSelection.imaje9028_1:
+                        case (int)DataStore.SerialMode.f5_imaje_9028_OPT1:
                             return "imaje9028-1";
-                        case (int)DataStore.SerialCommunicationSelection.OPT0:
+                        case (int)DataStore.SerialMode.f6_OPT0:
                             return "OPT0";
-                        case (int)DataStore.SerialCommunicationSelection.imaje9410_2:
+                        case (int)DataStore.SerialMode.f7_imaje_9410_OPT2:
                             return "imaje9410-2";
-                        case (int)DataStore.SerialCommunicationSelection.imaje9028_2:
+                        case (int)DataStore.SerialMode.f8_imaje_9028_OPT2:
                             return "imaje9028-2";
-                        case (int)DataStore.SerialCommunicationSelection.Hitachi:
+                        case (int)DataStore.SerialMode.f9_Hitachi:
                             return "Hitachi";
-                        case (int)DataStore.SerialCommunicationSelection.MACSA:
+                        case (int)DataStore.SerialMode.f10_MACSA_Laser:
                             return "MACSA";
-                        case (int)DataStore.SerialCommunicationSelection.Markoprint:
+                        case (int)DataStore.SerialMode.f11_Markoprint:
                             return "Markoprint";
-                        case (int)DataStore.SerialCommunicationSelection.alphaJET:
+                        case (int)DataStore.SerialMode.f12_alphaJET:
                             return "alphaJET";
-                        case (int)DataStore.SerialCommunicationSelection.VJ1510:
+                        case (int)DataStore.SerialMode.f13_Marking_VJ1510:
                             return "VJ1510";
-                        case (int)DataStore.SerialCommunicationSelection.OPT1:
+                        case (int)DataStore.SerialMode.Option1:
                             return "OPT1";
-                        case (int)DataStore.SerialCommunicationSelection.OPT2:
+                        case (int)DataStore.SerialMode.Option2:
                             return "OPT2";
-                        case (int)DataStore.SerialCommunicationSelection.OPC:
+                        case (int)DataStore.SerialMode.Opc:
                             return "OPC";
-                        case (int)DataStore.SerialCommunicationSelection.OPT3:
+                        case (int)DataStore.SerialMode.Option3:
                             return "OPT3";
-                        case (int)DataStore.SerialCommunicationSelection.HP200:
+                        case (int)DataStore.SerialMode.Hp200:
                             return "HP-200";
-                        case (int)DataStore.SerialCommunicationSelection.SmartJet:
+                        case (int)DataStore.SerialMode.f19_SmartJet:
                             return "Smart Jet";
-                        case (int)DataStore.SerialCommunicationSelection.imaje9410_OPT3:
+                        case (int)DataStore.SerialMode.f20_imaje_9410_OPT3:
                             return "imaje 9410 OPT3";
-                        case (int)DataStore.SerialCommunicationSelection.Modbus:
+                        case (int)DataStore.SerialMode.f22_Modbus_RTU:
                             return "Modbus";
-                        case (int)DataStore.SerialCommunicationSelection.STD2:
+                        case (int)DataStore.SerialMode.STD2:
                             return "STD2";
                         default:
                             return "Keiner";
@@ -176,51 +177,51 @@ namespace TALDARIA
                     {
                         // Same mapping as the German branch, with only the none, remote and
                         // printer entries in English.
-                        case (int)DataStore.SerialCommunicationSelection.Keiner:
+                        case (int)DataStore.SerialMode.f0_None:
                             return "None";
-                        case (int)DataStore.SerialCommunicationSelection.STD1:
+                        case (int)DataStore.SerialMode.STD1:
                             return "STD1";
-                        case (int)DataStore.SerialCommunicationSelection.Remote:
+                        case (int)DataStore.SerialMode.f2_Remote:
                             return "Remote";
-                        case (int)DataStore.SerialCommunicationSelection.Printer:
+                        case (int)DataStore.SerialMode.f3_Printer:
                             return "Printer";
-                        case (int)DataStore.SerialCommunicationSelection.imaje9410_1:
+                        case (int)DataStore.SerialMode.f4_imaje_9410_OPT1:
                             return "imaje9410-1";
-                        case (int)DataStore.SerialCommunicationSelection.imaje9028_1:
+                        case (int)DataStore.SerialMode.f5_imaje_9028_OPT1:
                             return "imaje9028-1";
-                        case (int)DataStore.SerialCommunicationSelection.OPT0:
+                        case (int)DataStore.SerialMode.f6_OPT0:
                             return "OPT0";
-                        case (int)DataStore.SerialCommunicationSelection.imaje9410_2:
+                        case (int)DataStore.SerialMode.f7_imaje_9410_OPT2:
                             return "imaje9410-2";
-                        case (int)DataStore.SerialCommunicationSelection.imaje9028_2:
+                        case (int)DataStore.SerialMode.f8_imaje_9028_OPT2:
                             return "imaje9028-2";
-                        case (int)DataStore.SerialCommunicationSelection.Hitachi:
+                        case (int)DataStore.SerialMode.f9_Hitachi:
                             return "Hitachi";
-                        case (int)DataStore.SerialCommunicationSelection.MACSA:
+                        case (int)DataStore.SerialMode.f10_MACSA_Laser:
                             return "MACSA";
-                        case (int)DataStore.SerialCommunicationSelection.Markoprint:
+                        case (int)DataStore.SerialMode.f11_Markoprint:
                             return "Markoprint";
-                        case (int)DataStore.SerialCommunicationSelection.alphaJET:
+                        case (int)DataStore.SerialMode.f12_alphaJET:
                             return "alphaJET";
-                        case (int)DataStore.SerialCommunicationSelection.VJ1510:
+                        case (int)DataStore.SerialMode.f13_Marking_VJ1510:
                             return "VJ1510";
-                        case (int)DataStore.SerialCommunicationSelection.OPT1:
+                        case (int)DataStore.SerialMode.Option1:
                             return "OPT1";
-                        case (int)DataStore.SerialCommunicationSelection.OPT2:
+                        case (int)DataStore.SerialMode.Option2:
                             return "OPT2";
-                        case (int)DataStore.SerialCommunicationSelection.OPC:
+                        case (int)DataStore.SerialMode.Opc:
                             return "OPC";
-                        case (int)DataStore.SerialCommunicationSelection.OPT3:
+                        case (int)DataStore.SerialMode.Option3:
                             return "OPT3";
-                        case (int)DataStore.SerialCommunicationSelection.HP200:
+                        case (int)DataStore.SerialMode.Hp200:
                             return "HP-200";
-                        case (int)DataStore.SerialCommunicationSelection.SmartJet:
+                        case (int)DataStore.SerialMode.f19_SmartJet:
                             return "Smart Jet";
-                        case (int)DataStore.SerialCommunicationSelection.imaje9410_OPT3:
+                        case (int)DataStore.SerialMode.f20_imaje_9410_OPT3:
                             return "imaje 9410 OPT3";
-                        case (int)DataStore.SerialCommunicationSelection.Modbus:
+                        case (int)DataStore.SerialMode.f22_Modbus_RTU:
                             return "Modbus";
-                        case (int)DataStore.SerialCommunicationSelection.STD2:
+                        case (int)DataStore.SerialMode.STD2:
                             return "STD2";
                         default:
                             return "None";
@@ -233,13 +234,13 @@ namespace TALDARIA
                 {
                     switch (num)
                     {
-                        case (int)DataStore.SerialCommunicationSelection.Keiner:
+                        case (int)DataStore.SerialMode.f0_None:
                             return "Keiner";
-                        case (int)DataStore.SerialCommunicationSelection.STD1:
+                        case (int)DataStore.SerialMode.STD1:
                             return "STD1";
-                        case (int)DataStore.SerialCommunicationSelection.Remote:
+                        case (int)DataStore.SerialMode.f2_Remote:
                             return "Fernzugriff";
-                        case (int)DataStore.SerialCommunicationSelection.Printer:
+                        case (int)DataStore.SerialMode.f3_Printer:
                             return "Drucker";
                         // In the basic list, 4 is matched as a literal, not through the enum. A
                         // number outside the listed cases falls back to "none".
@@ -253,13 +254,13 @@ namespace TALDARIA
                 {
                     switch (num)
                     {
-                        case (int)DataStore.SerialCommunicationSelection.Keiner:
+                        case (int)DataStore.SerialMode.f0_None:
                             return "None";
-                        case (int)DataStore.SerialCommunicationSelection.STD1:
+                        case (int)DataStore.SerialMode.STD1:
                             return "STD1";
-                        case (int)DataStore.SerialCommunicationSelection.Remote:
+                        case (int)DataStore.SerialMode.f2_Remote:
                             return "Remote";
-                        case (int)DataStore.SerialCommunicationSelection.Printer:
+                        case (int)DataStore.SerialMode.f3_Printer:
                             return "Printer";
                         case 4:
                             return "STD2";

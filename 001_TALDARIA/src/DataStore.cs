@@ -27,7 +27,13 @@ namespace TALDARIA
             ENQ,
             ACK,
             NAK,
-            Space
+            Space,
+            STX,
+            ETX,
+            EOT,
+            Escape,
+            CarriageReturn,
+            DataLinkEscape
         }
 
         /// <summary>
@@ -301,6 +307,18 @@ namespace TALDARIA
         }
 
         /// <summary>
+        /// 카운팅 출력 모드 - counting outputs 1 and 2 (SystemConfigurationItem2.CountingOutput1Mode/2Mode)
+        /// </summary>
+        public enum CountingOutput1Mode
+        {
+            NotOperation,
+            InOperation,
+            Judgment,
+            OverJudgment,
+            UnderJudgment
+        }
+
+        /// <summary>
         /// 메인 화면 중앙 디스플레이 스토어
         /// </summary>
         public enum MainDisplayStore
@@ -331,6 +349,8 @@ namespace TALDARIA
             ExNg,		// 외부NG 사용
             ExNg1,		// 외부NG 사용1
             ExNg2,		// 외부NG 사용2
+            Ready,		// 판정 대기
+            Stop,		// 정지
         }
 
         #region Equipment - Sub Menu

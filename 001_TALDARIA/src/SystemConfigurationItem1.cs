@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Common;
 using System.Xml.Serialization;
 
 namespace TALDARIA

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DataStore;
+using static TALDARIA.DataStore;
 using TALDARIA.Forms;
 using SynoTix;
 

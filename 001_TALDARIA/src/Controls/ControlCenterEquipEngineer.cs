@@ -1,7 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using DataStore;
+using static TALDARIA.DataStore;
+using GalnetixGraphics = GalnetixLCM500.GalnetixGraphics;
 using SmartX;
 
 namespace TALDARIA.Controls

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using TALDARIA.DataStore;
+using static TALDARIA.DataStore;
 using TALDARIA.Forms;
 using SmartX;
 

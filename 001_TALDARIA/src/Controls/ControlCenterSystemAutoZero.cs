@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using TALDARIA.Forms;
 using TALDARIA.DialogForms;
-using DataStore;
+using static TALDARIA.DataStore;
 using SmartX;
 using SynoTix;
 

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using TALDARIA;
-using TALDARIA.DataStore;
+using static TALDARIA.DataStore;
 using TALDARIA.Forms;
 using TALDARIA.DialogForms;
 using SynoTix;

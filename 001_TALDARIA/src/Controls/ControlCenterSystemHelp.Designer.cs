@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using TALDARIA.Forms;
-using DataStore;
+using static TALDARIA.DataStore;
 using SynoTix;
 
 namespace TALDARIA.Controls

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using TALDARIA.Forms;
 using TALDARIA.DialogForms;
 using SmartX;
+using SynoTix;
 
 namespace TALDARIA.Controls
 {

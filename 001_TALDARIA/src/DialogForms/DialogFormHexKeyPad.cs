@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
-using ITC81DB_2H.Datastore;
-using ITC81DB_2H;
 
 namespace TALDARIA.DialogForms
 {
@@ -754,7 +752,7 @@ namespace TALDARIA.DialogForms
             this.ResumeLayout(false);
 
         }
-        public DialogFormHexKeyPad(String value, int digit, Define.E_LanguageID language)
+        public DialogFormHexKeyPad(String value, int digit, DataStore.LanguageID language)
         {
             InitializeComponent();
             InitializeDesign(language);
@@ -779,40 +777,35 @@ namespace TALDARIA.DialogForms
                 labelScreen.Text = InputKey;
             }
         }
-        private void InitializeDesign(Define.E_LanguageID language)
+        private void InitializeDesign(DataStore.LanguageID language)
         {
             SynoTix.Class1 ITC81DB_20Image = new SynoTix.Class1();
 
-            if (language == Define.E_LanguageID.English)
+            if (language == DataStore.LanguageID.English)
             {                
                 buttonCancel.Text = "ESC";
                 buttonEnter.Text = "Enter";
             }
-            else if (language == Define.E_LanguageID.Chinese)
+            else if (language == DataStore.LanguageID.Chinese)
             {
                 labelTitle.Text = "键盘";
                 buttonCancel.Text = "取消";
                 buttonEnter.Text = "确认";
             }
-            else if (language == Define.E_LanguageID.Czech)
+            else if (language == DataStore.LanguageID.Czech)
             {
 
             }
-            else if (language == Define.E_LanguageID.Russian)
+            else if (language == DataStore.LanguageID.Russian)
             {
                 labelTitle.Text = "Клавиатура";
                 buttonCancel.Text = "X";
                 buttonEnter.Text = "Ввод";
             }
-            else if (language == Define.E_LanguageID.German)
+            else if (language == DataStore.LanguageID.German)
             {
                 buttonCancel.Text = "X";
                 buttonEnter.Text = "Enter";
-            }
-            else if (language == Define.E_LanguageID.Spanish)
-            {
-                buttonCancel.Text = "X";
-                buttonEnter.Text = "Entrar";
             }
             else
             {

@@ -4,18 +4,10 @@ using System.Windows.Forms;
 using System.IO;
 using System.Collections.ObjectModel;
 using System.Xml.Serialization;
-using LogException;
 using Microsoft.Win32;
 
-using InterfaceDLL;
-using Schiavoni.InModbus;
 using SmartX;
-using TALDARIA.Basic;
-using TALDARIA.UserControls;
-using TALDARIA.UserGraphic;
 using TALDARIA.DialogForms;
-using TALDARIA.Reports;
-using SmartXCommon.Interface;
 
 namespace TALDARIA.Forms
 {

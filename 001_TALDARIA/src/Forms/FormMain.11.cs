@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.ObjectModel;
-using SmartX.ComCESerialPort;
-using SmartX.ComCEDialog;
 using SmartX;
 using System.IO;
 using TALDARIA.DialogForms;
@@ -148,7 +146,7 @@ namespace TALDARIA.Forms
 				//メッセージの作成
 				DialogFormMessage userMessage;
 				//エラーメッセージ
-				userMessage = new DialogFormMessage(MessageID.ERR008, this.SystemConfig1.Language);
+				userMessage = new DialogFormMessage(MessageNumber.M17, this.SystemConfig1.Language);
 				userMessage.ShowDialog();
 				// The catch closes the file, and the Close after the try block runs on both paths.
 				smartFileIO.Close();
@@ -289,7 +287,7 @@ namespace TALDARIA.Forms
 				//メッセージの作成
 				DialogFormMessage userMessage;
 				//エラーメッセージ
-				userMessage = new DialogFormMessage(MessageID.ERR008, this.SystemConfig1.Language);
+				userMessage = new DialogFormMessage(MessageNumber.M17, this.SystemConfig1.Language);
 				userMessage.ShowDialog();
 				smartFileIO.Close();
 			}
@@ -508,7 +506,7 @@ namespace TALDARIA.Forms
 			{
 				//メッセージの作成
 				//エラーメッセージ
-				DialogFormMessage userMessage = new DialogFormMessage(MessageID.ERR008, this.SystemConfig1.Language);
+				DialogFormMessage userMessage = new DialogFormMessage(MessageNumber.M17, this.SystemConfig1.Language);
 				userMessage.ShowDialog();
 				smartFileIO.Close();
 			}
@@ -605,7 +603,7 @@ namespace TALDARIA.Forms
 			{
 				//メッセージの作成
 				//エラーメッセージ
-				DialogFormMessage userMessage = new DialogFormMessage(MessageID.ERR008, this.SystemConfig1.Language);
+				DialogFormMessage userMessage = new DialogFormMessage(MessageNumber.M17, this.SystemConfig1.Language);
 				userMessage.ShowDialog();
 				smartFileIO.Close();
 			}
@@ -862,7 +860,7 @@ namespace TALDARIA.Forms
 			{
 				//メッセージの作成
 				//エラーメッセージ
-				DialogFormMessage userMessage = new DialogFormMessage(MessageID.ERR008, this.SystemConfig1.Language);
+				DialogFormMessage userMessage = new DialogFormMessage(MessageNumber.M17, this.SystemConfig1.Language);
 				userMessage.ShowDialog();
 				smartFileIO.Close();
 			}
@@ -937,7 +935,7 @@ namespace TALDARIA.Forms
 			{
 				//メッセージの作成
 				//エラーメッセージ
-				DialogFormMessage userMessage = new DialogFormMessage(MessageID.ERR008, this.SystemConfig1.Language);
+				DialogFormMessage userMessage = new DialogFormMessage(MessageNumber.M17, this.SystemConfig1.Language);
 				userMessage.ShowDialog();
 				smartFileIO.Close();
 			}

@@ -403,7 +403,7 @@ namespace TALDARIA.Forms
             this.smartFileIO.WriteStructure_End();
         }
 
-        public void SaveUserGroupFile(UserGroup item)
+        public void SaveUserGroupFile(UserGroupRights item)
         {
             string TempFilePathName = "";
             bool ExistFile = false;

@@ -25,7 +25,7 @@ namespace TALDARIA.Forms
         /// <summary>
         /// UserGroup File Load
         /// </summary>
-        private void LoadUserGroupFile(ref UserGroup item)
+        private void LoadUserGroupFile(ref UserGroupRights item)
         {
             // The file stores one StructUserGroupItem record per level, in the order Level1,
             // Level2, Level3, at record indexes 0, 1 and 2.

@@ -6,7 +6,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Threading;
 using SmartX;
-using SmartX.Controls;
 using InModbus;
 using TALDARIA.DialogForms;
 

@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using TALDARIA.Forms;
-using TALDARIA.IOComm;
 using System.IO.Ports;
 using SmartX;
-using SmartX.Control;
 using System.Threading;
-using TALDARIA.DataStore;
+using static TALDARIA.DataStore;
 
 namespace TALDARIA.Forms
 {
@@ -663,7 +661,7 @@ namespace TALDARIA.Forms
             }
 
             // 현재 출력 중인 화면 종류에 따라 화면의 갱신 처리를 한다.
-            if (CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.Main)
+            if (CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.MainDisplay)
             {
                 // 메인 화면 갱신 처리
                 if (ChildFormMainDisplay != null)

@@ -646,7 +646,7 @@ namespace TALDARIA.Forms
                         if (SystemConfig2.EthernetOperationMode == 2) { EthernetClientConnect(); }
 
                         //Display
-                        if (CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.Main)
+                        if (CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.MainDisplay)
                         {
                             if (ChildFormMainDisplay != null)
                             {
@@ -705,7 +705,7 @@ namespace TALDARIA.Forms
 
 
                         //Display
-                        if (CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.Main)
+                        if (CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.MainDisplay)
                         {
                             if (ChildFormMainDisplay != null)
                             {

@@ -55,7 +55,7 @@ namespace TALDARIA.Forms
                             this.IsBootingComplete = true;
                             
                             TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.ParameterCount, "");
-                            if (this.CurrentSystemStatus.CurrentDisplay != DataStore.DisplayStore.Main)
+                            if (this.CurrentSystemStatus.CurrentDisplay != DataStore.DisplayStore.MainDisplay)
                             {
                                 this.ChildFormMainDisplay.DisplayRefresh(this.CurrentSystemStatus);
                                 this.smartForm.Show(1);
@@ -78,7 +78,7 @@ namespace TALDARIA.Forms
                         // Production speed is reset because the product selection has just
                         // changed.
                         this.CurrentWeightData.ProductionSpeed = 0;
-                        if (this.CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.Main)
+                        if (this.CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.MainDisplay)
                         {
                             if (this.ChildFormMainDisplay != null)
                             {
@@ -475,7 +475,7 @@ namespace TALDARIA.Forms
                             TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.ProductNumber, "");
                         }
                         break;
-                    case "9031": //_9031_Dynamic
+                    case "9041": //_9041_BLDC Motor Setting
                         if (responseCheckData == DataStore.ResponseData.ACK)
                         {
                             // Motor data is sent one motor per acknowledgement. BLDCMotorIndex
@@ -562,7 +562,7 @@ namespace TALDARIA.Forms
                         this.CurrentWeightData.WeightString = this.CurrentCalibrationItem.OverloadWeightString;
                         this.CurrentWeightData.Weight = this.OverloadWeight;
                     }
-                    if (this.CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.Main && this.ChildFormMainDisplay != null)
+                    if (this.CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.MainDisplay && this.ChildFormMainDisplay != null)
                     {
                         this.ChildFormMainDisplay.UpdateStopWeightDisplay(this.CurrentSystemStatus.Equipment, this.CurrentWeightData);
                     }

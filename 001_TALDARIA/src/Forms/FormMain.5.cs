@@ -76,17 +76,17 @@ namespace TALDARIA.Forms
                         #region COM1
                         // COM1, COM3, COM4 and Ethernet each have their own mode. One weighing can
                         // go to several devices in different formats, in this order.
-                        if (SystemConfig1.SerialCOM1Mode != (int)DataStore.SerialCOM1Mode.NotTransfer)
+                        if (SystemConfig1.SerialCOM1Mode != (int)DataStore.SerialMode.f0_None)
                         {
                             switch (SystemConfig1.SerialCOM1Mode)
                             {
-                                case (int)DataStore.SerialCOM1Mode.STD1:
+                                case (int)DataStore.SerialMode.STD1:
                                     TransferSerialCOM1(Transfer_1_STD1(SystemConfig1, CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.STD_Remote:
+                                case (int)DataStore.SerialMode.f2_Remote:
                                     TransferSerialCOM1(Transfer_2_Remote(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.STD_Print:
+                                case (int)DataStore.SerialMode.f3_Printer:
                                     // Per-product printing must also be enabled, or nothing is
                                     // sent in print mode.
                                     if (SystemConfig1.IsPrintPerProductEnable == true)
@@ -94,7 +94,7 @@ namespace TALDARIA.Forms
                                         TransferSerialCOM1(Transfer_3_Print(CurrentWeightData, CurrentProductItem));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.CommandDLL9410:
+                                case (int)DataStore.SerialMode.f4_imaje_9410_OPT1:
                                     // For a Pass, the 9410 sequence is: room 2, ACK, then the
                                     // weight record. For any other judgment, only room 1 and ACK
                                     // are sent. Each 200 ms sleep blocks the calling thread, so a
@@ -117,47 +117,47 @@ namespace TALDARIA.Forms
                                         TransferSerialCOM1(SendChar(DataStore.CharValue.ACK));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.STDHostMode:
+                                case (int)DataStore.SerialMode.f5_imaje_9028_OPT1:
                                     // The host-mode step is set to 1 before ENQ is sent, so the
                                     // handler that reads the host's reply finds the exchange
                                     // already in its first step.
                                     HMCOM1_Step = 1;
                                     TransferSerialCOM1(SendChar(DataStore.CharValue.ENQ));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.OPT0:
+                                case (int)DataStore.SerialMode.f6_OPT0:
                                     TransferSerialCOM1(Transfer_6_OPT0(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.Imaje9410OPT2:
+                                case (int)DataStore.SerialMode.f7_imaje_9410_OPT2:
                                     TransferSerialCOM1(Transfer_7_imaje9410OPT2(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.Imaje9028OPT2:
+                                case (int)DataStore.SerialMode.f8_imaje_9028_OPT2:
                                     TransferSerialCOM1(Transfer_8_imaje9028OPT2(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.Hitachi:
+                                case (int)DataStore.SerialMode.f9_Hitachi:
                                     TransferSerialCOM1(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.MACSAJapan:
+                                case (int)DataStore.SerialMode.f10_MACSA_Laser:
                                     TransferSerialCOM1(Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.Markoprint:
+                                case (int)DataStore.SerialMode.f11_Markoprint:
                                     TransferSerialCOM1(Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.AlphaJET:
+                                case (int)DataStore.SerialMode.f12_alphaJET:
                                     TransferSerialCOM1(Transfer_12_alphaJET(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.ImajeVJ1510:
+                                case (int)DataStore.SerialMode.f13_Marking_VJ1510:
                                     TransferSerialCOM1(Transfer_13_Marking_VJ1510(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.OPT3:
+                                case (int)DataStore.SerialMode.Option3:
                                     TransferSerialCOM1(Transfer_17_OPT3(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.HP200:
+                                case (int)DataStore.SerialMode.Hp200:
                                     // HP200 gets two frames per item, part 1 then part 2, in that
                                     // order.
                                     TransferSerialCOM1(Transfer_18_HP200(CurrentWeightData, 1));
                                     TransferSerialCOM1(Transfer_18_HP200(CurrentWeightData, 2));
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.SmartJet:
+                                case (int)DataStore.SerialMode.f19_SmartJet:
                                     // The SmartJet marker receives data only for passed items.
                                     // Rejected items send nothing.
                                     if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
@@ -165,7 +165,7 @@ namespace TALDARIA.Forms
                                         TransferSerialCOM1(Transfer_19_SmartJet(CurrentWeightData));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.CommandDLL9410Opt3:
+                                case (int)DataStore.SerialMode.f20_imaje_9410_OPT3:
                                     // Same sequence as the 9410 case above, except the Pass record
                                     // uses the OPT3 weight format.
                                     if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
@@ -183,7 +183,7 @@ namespace TALDARIA.Forms
                                         TransferSerialCOM1(SendChar(DataStore.CharValue.ACK));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM1Mode.STD1_Alight:
+                                case (int)DataStore.SerialMode.STD2:
                                     // STD1_Alight uses the STD2 format builder, not STD1.
                                     TransferSerialCOM1(Transfer_23_STD2(SystemConfig1, CurrentWeightData, CurrentProductItem));
                                     break;
@@ -193,23 +193,23 @@ namespace TALDARIA.Forms
 
                         #region COM3
                         // COM3 repeats the COM1 dispatch with its own mode setting and port.
-                        if (SystemConfig1.SerialCOM3Mode != (int)DataStore.SerialCOM3Mode.NotTransfer)
+                        if (SystemConfig1.SerialCOM3Mode != (int)DataStore.SerialMode.f0_None)
                         {
                             switch (SystemConfig1.SerialCOM3Mode)
                             {
-                                case (int)DataStore.SerialCOM3Mode.STD1:
+                                case (int)DataStore.SerialMode.STD1:
                                     TransferSerialCOM3(Transfer_1_STD1(SystemConfig1, CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.STD_Remote:
+                                case (int)DataStore.SerialMode.f2_Remote:
                                     TransferSerialCOM3(Transfer_2_Remote(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.STD_Print:
+                                case (int)DataStore.SerialMode.f3_Printer:
                                     if (SystemConfig1.IsPrintPerProductEnable == true)
                                     {
                                         TransferSerialCOM3(Transfer_3_Print(CurrentWeightData, CurrentProductItem));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.CommandDLL9410:
+                                case (int)DataStore.SerialMode.f4_imaje_9410_OPT1:
                                     if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                     {
                                         // Blocking sleeps here add to any already spent on COM1.
@@ -226,51 +226,51 @@ namespace TALDARIA.Forms
                                         TransferSerialCOM3(SendChar(DataStore.CharValue.ACK));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.STDHostMode:
+                                case (int)DataStore.SerialMode.f5_imaje_9028_OPT1:
                                     // COM3 keeps its own host-mode step, separate from COM1 and
                                     // COM4.
                                     HMCOM3_Step = 1;
                                     TransferSerialCOM3(SendChar(DataStore.CharValue.ENQ));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.OPT0:
+                                case (int)DataStore.SerialMode.f6_OPT0:
                                     TransferSerialCOM3(Transfer_6_OPT0(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.Imaje9410OPT2:
+                                case (int)DataStore.SerialMode.f7_imaje_9410_OPT2:
                                     TransferSerialCOM3(Transfer_7_imaje9410OPT2(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.Imaje9028OPT2:
+                                case (int)DataStore.SerialMode.f8_imaje_9028_OPT2:
                                     TransferSerialCOM3(Transfer_8_imaje9028OPT2(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.Hitachi:
+                                case (int)DataStore.SerialMode.f9_Hitachi:
                                     // The Hitachi builder is told which port it is sending for.
                                     TransferSerialCOM3(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM3));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.MACSAJapan:
+                                case (int)DataStore.SerialMode.f10_MACSA_Laser:
                                     TransferSerialCOM3(Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.Markoprint:
+                                case (int)DataStore.SerialMode.f11_Markoprint:
                                     TransferSerialCOM3(Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.AlphaJET:
+                                case (int)DataStore.SerialMode.f12_alphaJET:
                                     TransferSerialCOM3(Transfer_12_alphaJET(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.ImajeVJ1510:
+                                case (int)DataStore.SerialMode.f13_Marking_VJ1510:
                                     TransferSerialCOM3(Transfer_13_Marking_VJ1510(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.OPT3:
+                                case (int)DataStore.SerialMode.Option3:
                                     TransferSerialCOM3(Transfer_17_OPT3(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.HP200:
+                                case (int)DataStore.SerialMode.Hp200:
                                     TransferSerialCOM3(Transfer_18_HP200(CurrentWeightData, 1));
                                     TransferSerialCOM3(Transfer_18_HP200(CurrentWeightData, 2));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.SmartJet:
+                                case (int)DataStore.SerialMode.f19_SmartJet:
                                     if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                     {
                                         TransferSerialCOM3(Transfer_19_SmartJet(CurrentWeightData));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.CommandDLL9410Opt3:
+                                case (int)DataStore.SerialMode.f20_imaje_9410_OPT3:
                                     if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                     {
                                         TransferSerialCOM3(RoomChange9410(2));
@@ -286,7 +286,7 @@ namespace TALDARIA.Forms
                                         TransferSerialCOM3(SendChar(DataStore.CharValue.ACK));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.STD1_Alight:
+                                case (int)DataStore.SerialMode.STD2:
                                     TransferSerialCOM3(Transfer_23_STD2(SystemConfig1, CurrentWeightData, CurrentProductItem));
                                     break;
                             }
@@ -295,23 +295,23 @@ namespace TALDARIA.Forms
 
                         #region COM4
                         // COM4 repeats the same dispatch with its own mode setting and port.
-                        if (SystemConfig1.SerialCOM4Mode != (int)DataStore.SerialCOM4Mode.NotTransfer)
+                        if (SystemConfig1.SerialCOM4Mode != (int)DataStore.SerialMode.f0_None)
                         {
                             switch (SystemConfig1.SerialCOM4Mode)
                             {
-                                case (int)DataStore.SerialCOM4Mode.STD1:
+                                case (int)DataStore.SerialMode.STD1:
                                     TransferSerialCOM4(Transfer_1_STD1(SystemConfig1, CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.STD_Remote:
+                                case (int)DataStore.SerialMode.f2_Remote:
                                     TransferSerialCOM4(Transfer_2_Remote(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.STD_Print:
+                                case (int)DataStore.SerialMode.f3_Printer:
                                     if (SystemConfig1.IsPrintPerProductEnable == true)
                                     {
                                         TransferSerialCOM4(Transfer_3_Print(CurrentWeightData, CurrentProductItem));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.CommandDLL9410:
+                                case (int)DataStore.SerialMode.f4_imaje_9410_OPT1:
                                     if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                     {
                                         TransferSerialCOM4(RoomChange9410(2));
@@ -327,49 +327,49 @@ namespace TALDARIA.Forms
                                         TransferSerialCOM4(SendChar(DataStore.CharValue.ACK));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.STDHostMode:
+                                case (int)DataStore.SerialMode.f5_imaje_9028_OPT1:
                                     // COM4 keeps its own host-mode step.
                                     HMCOM4_Step = 1;
                                     TransferSerialCOM4(SendChar(DataStore.CharValue.ENQ));
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.OPT0:
+                                case (int)DataStore.SerialMode.f6_OPT0:
                                     TransferSerialCOM4(Transfer_6_OPT0(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.Imaje9410OPT2:
+                                case (int)DataStore.SerialMode.f7_imaje_9410_OPT2:
                                     TransferSerialCOM4(Transfer_7_imaje9410OPT2(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.Imaje9028OPT2:
+                                case (int)DataStore.SerialMode.f8_imaje_9028_OPT2:
                                     TransferSerialCOM4(Transfer_8_imaje9028OPT2(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.Hitachi:
+                                case (int)DataStore.SerialMode.f9_Hitachi:
                                     TransferSerialCOM4(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM4));
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.MACSAJapan:
+                                case (int)DataStore.SerialMode.f10_MACSA_Laser:
                                     TransferSerialCOM4(Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.Markoprint:
+                                case (int)DataStore.SerialMode.f11_Markoprint:
                                     TransferSerialCOM4(Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.AlphaJET:
+                                case (int)DataStore.SerialMode.f12_alphaJET:
                                     TransferSerialCOM4(Transfer_12_alphaJET(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.ImajeVJ1510:
+                                case (int)DataStore.SerialMode.f13_Marking_VJ1510:
                                     TransferSerialCOM4(Transfer_13_Marking_VJ1510(CurrentWeightData));
                                     break;
-                                case (int)DataStore.SerialCOM4Mode.OPT3:
+                                case (int)DataStore.SerialMode.Option3:
                                     TransferSerialCOM4(Transfer_17_OPT3(CurrentWeightData, CurrentProductItem));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.HP200:
+                                case (int)DataStore.SerialMode.Hp200:
                                     TransferSerialCOM4(Transfer_18_HP200(CurrentWeightData, 1));
                                     TransferSerialCOM4(Transfer_18_HP200(CurrentWeightData, 2));
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.SmartJet:
+                                case (int)DataStore.SerialMode.f19_SmartJet:
                                     if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                     {
                                         TransferSerialCOM4(Transfer_19_SmartJet(CurrentWeightData));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.CommandDLL9410Opt3:
+                                case (int)DataStore.SerialMode.f20_imaje_9410_OPT3:
                                     if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                     {
                                         TransferSerialCOM4(RoomChange9410(2));
@@ -385,7 +385,7 @@ namespace TALDARIA.Forms
                                         TransferSerialCOM4(SendChar(DataStore.CharValue.ACK));
                                     }
                                     break;
-                                case (int)DataStore.SerialCOM3Mode.STD1_Alight:
+                                case (int)DataStore.SerialMode.STD2:
                                     TransferSerialCOM4(Transfer_23_STD2(SystemConfig1, CurrentWeightData, CurrentProductItem));
                                     break;
                             }
@@ -398,11 +398,11 @@ namespace TALDARIA.Forms
                         // Ethernet.
                         switch (SystemConfig2.EthernetOperationMode)
                         {
-                            case (int)DataStore.EthernetOperation.Server:
+                            case (int)EthernetCommunicationMode.Server:
                                 // With no client list, nothing is sent in server mode.
                                 if (smartTCPMultiServer.ClientInfoList != null)
                                 {
-                                    if (SystemConfig2.EthernetCommMode != (int)DataStore.EthernetCommMode.NotTransfer)
+                                    if (SystemConfig2.EthernetCommMode != (int)DataStore.EthernetMode.f0_None)
                                     {
                                         // Every message is rebuilt and sent once per connected
                                         // client. In the 9410 modes, each client adds its own 200
@@ -412,19 +412,19 @@ namespace TALDARIA.Forms
                                         {
                                             switch (SystemConfig2.EthernetCommMode)
                                             {
-                                                case (int)DataStore.EthernetCommMode.STD1:
+                                                case (int)DataStore.EthernetMode.STD1:
                                                     EthernetServerSendMessage(Client, Transfer_1_STD1(SystemConfig1, CurrentWeightData, CurrentProductItem));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.STD_Remote:
+                                                case (int)DataStore.EthernetMode.f2_Remote:
                                                     EthernetServerSendMessage(Client, Transfer_2_Remote(CurrentWeightData, CurrentProductItem));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.STD_Print:
+                                                case (int)DataStore.EthernetMode.f3_Printer:
                                                     if (SystemConfig1.IsPrintPerProductEnable == true)
                                                     {
                                                         EthernetServerSendMessage(Client, Transfer_3_Print(CurrentWeightData, CurrentProductItem));
                                                     }
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.CommandDLL9410:
+                                                case (int)DataStore.EthernetMode.f4_imaje_9410_OPT1:
                                                     if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                                     {
                                                         // Same Pass and non-Pass room and ACK sequence as on
@@ -442,52 +442,52 @@ namespace TALDARIA.Forms
                                                         EthernetServerSendMessage(Client, SendChar(DataStore.CharValue.ACK));
                                                     }
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.STDHostMode:
+                                                case (int)DataStore.EthernetMode.f5_imaje_9028_OPT1:
                                                     // Ethernet host mode advances the COM1 host-mode
                                                     // step.
                                                     HMCOM1_Step = 1;
                                                     EthernetServerSendMessage(Client, SendChar(DataStore.CharValue.ENQ));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.OPT0:
+                                                case (int)DataStore.EthernetMode.f6_OPT0:
                                                     EthernetServerSendMessage(Client, Transfer_6_OPT0(CurrentWeightData));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.Imaje9410OPT2:
+                                                case (int)DataStore.EthernetMode.f7_imaje_9410_OPT2:
                                                     EthernetServerSendMessage(Client, Transfer_7_imaje9410OPT2(CurrentWeightData));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.Imaje9028OPT2:
+                                                case (int)DataStore.EthernetMode.f8_imaje_9028_OPT2:
                                                     EthernetServerSendMessage(Client, Transfer_8_imaje9028OPT2(CurrentWeightData));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.Hitachi:
+                                                case (int)DataStore.EthernetMode.f9_Hitachi:
                                                     // The Hitachi format is built with COM1 as its port
                                                     // argument.
                                                     EthernetServerSendMessage(Client, Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.MACSAJapan:
+                                                case (int)DataStore.EthernetMode.f10_MACSA_Laser:
                                                     EthernetServerSendMessage(Client, Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.Markoprint:
+                                                case (int)DataStore.EthernetMode.f11_Markoprint:
                                                     EthernetServerSendMessage(Client, Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.AlphaJET:
+                                                case (int)DataStore.EthernetMode.f12_alphaJET:
                                                     EthernetServerSendMessage(Client, Transfer_12_alphaJET(CurrentWeightData, CurrentProductItem));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.ImajeVJ1510:
+                                                case (int)DataStore.EthernetMode.f13_Marking_VJ1510:
                                                     EthernetServerSendMessage(Client, Transfer_13_Marking_VJ1510(CurrentWeightData));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.OPT3:
+                                                case (int)DataStore.EthernetMode.Option3:
                                                     EthernetServerSendMessage(Client, Transfer_17_OPT3(CurrentWeightData, CurrentProductItem));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.HP200:
+                                                case (int)DataStore.EthernetMode.Hp200:
                                                     EthernetServerSendMessage(Client, Transfer_18_HP200(CurrentWeightData, 1));
                                                     EthernetServerSendMessage(Client, Transfer_18_HP200(CurrentWeightData, 2));
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.SmartJet:
+                                                case (int)DataStore.EthernetMode.f19_SmartJet:
                                                     if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                                     {
                                                         EthernetServerSendMessage(Client, Transfer_19_SmartJet(CurrentWeightData));
                                                     }
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.CommandDLL9410Opt3:
+                                                case (int)DataStore.EthernetMode.f20_imaje_9410_OPT3:
                                                     if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                                     {
                                                         EthernetServerSendMessage(Client, RoomChange9410(2));
@@ -503,7 +503,7 @@ namespace TALDARIA.Forms
                                                         EthernetServerSendMessage(Client, SendChar(DataStore.CharValue.ACK));
                                                     }
                                                     break;
-                                                case (int)DataStore.EthernetCommMode.STD1_Alight:
+                                                case (int)DataStore.EthernetMode.STD2:
                                                     EthernetServerSendMessage(Client, Transfer_23_STD2(SystemConfig1, CurrentWeightData, CurrentProductItem));
                                                     break;
                                             }
@@ -511,26 +511,26 @@ namespace TALDARIA.Forms
                                     }
                                 }
                                 break;
-                            case (int)DataStore.EthernetOperation.Client:
+                            case (int)EthernetCommunicationMode.Client:
                                 // Client mode sends each frame through EthernetWeightData, not to
                                 // a per-client socket.
-                                if (SystemConfig2.EthernetCommMode != (int)DataStore.EthernetCommMode.NotTransfer)
+                                if (SystemConfig2.EthernetCommMode != (int)DataStore.EthernetMode.f0_None)
                                 {
                                     switch (SystemConfig2.EthernetCommMode)
                                     {
-                                        case (int)DataStore.EthernetCommMode.STD1:
+                                        case (int)DataStore.EthernetMode.STD1:
                                             EthernetWeightData(Transfer_1_STD1(SystemConfig1, CurrentWeightData, CurrentProductItem));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.STD_Remote:
+                                        case (int)DataStore.EthernetMode.f2_Remote:
                                             EthernetWeightData(Transfer_2_Remote(CurrentWeightData, CurrentProductItem));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.STD_Print:
+                                        case (int)DataStore.EthernetMode.f3_Printer:
                                             if (SystemConfig1.IsPrintPerProductEnable == true)
                                             {
                                                 EthernetWeightData(Transfer_3_Print(CurrentWeightData, CurrentProductItem));
                                             }
                                             break;
-                                        case (int)DataStore.EthernetCommMode.CommandDLL9410:
+                                        case (int)DataStore.EthernetMode.f4_imaje_9410_OPT1:
                                             if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                             {
                                                 EthernetWeightData(RoomChange9410(2));
@@ -546,49 +546,49 @@ namespace TALDARIA.Forms
                                                 EthernetWeightData(SendChar(DataStore.CharValue.ACK));
                                             }
                                             break;
-                                        case (int)DataStore.EthernetCommMode.STDHostMode:
+                                        case (int)DataStore.EthernetMode.f5_imaje_9028_OPT1:
                                             // Here too, Ethernet host mode sets the COM1 step.
                                             HMCOM1_Step = 1;
                                             EthernetWeightData(SendChar(DataStore.CharValue.ENQ));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.OPT0:
+                                        case (int)DataStore.EthernetMode.f6_OPT0:
                                             EthernetWeightData(Transfer_6_OPT0(CurrentWeightData));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.Imaje9410OPT2:
+                                        case (int)DataStore.EthernetMode.f7_imaje_9410_OPT2:
                                             EthernetWeightData(Transfer_7_imaje9410OPT2(CurrentWeightData));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.Imaje9028OPT2:
+                                        case (int)DataStore.EthernetMode.f8_imaje_9028_OPT2:
                                             EthernetWeightData(Transfer_8_imaje9028OPT2(CurrentWeightData));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.Hitachi:
+                                        case (int)DataStore.EthernetMode.f9_Hitachi:
                                             EthernetWeightData(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.MACSAJapan:
+                                        case (int)DataStore.EthernetMode.f10_MACSA_Laser:
                                             EthernetWeightData(Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.Markoprint:
+                                        case (int)DataStore.EthernetMode.f11_Markoprint:
                                             EthernetWeightData(Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.AlphaJET:
+                                        case (int)DataStore.EthernetMode.f12_alphaJET:
                                             EthernetWeightData(Transfer_12_alphaJET(CurrentWeightData, CurrentProductItem));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.ImajeVJ1510:
+                                        case (int)DataStore.EthernetMode.f13_Marking_VJ1510:
                                             EthernetWeightData(Transfer_13_Marking_VJ1510(CurrentWeightData));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.OPT3:
+                                        case (int)DataStore.EthernetMode.Option3:
                                             EthernetWeightData(Transfer_17_OPT3(CurrentWeightData, CurrentProductItem));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.HP200:
+                                        case (int)DataStore.EthernetMode.Hp200:
                                             EthernetWeightData(Transfer_18_HP200(CurrentWeightData, 1));
                                             EthernetWeightData(Transfer_18_HP200(CurrentWeightData, 2));
                                             break;
-                                        case (int)DataStore.EthernetCommMode.SmartJet:
+                                        case (int)DataStore.EthernetMode.f19_SmartJet:
                                             if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                             {
                                                 EthernetWeightData(Transfer_19_SmartJet(CurrentWeightData));
                                             }
                                             break;
-                                        case (int)DataStore.EthernetCommMode.CommandDLL9410Opt3:
+                                        case (int)DataStore.EthernetMode.f20_imaje_9410_OPT3:
                                             if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                             {
                                                 // The 200 ms gaps between room change, ACK and data
@@ -606,7 +606,7 @@ namespace TALDARIA.Forms
                                                 EthernetWeightData(SendChar(DataStore.CharValue.ACK));
                                             }
                                             break;
-                                        case (int)DataStore.EthernetCommMode.STD1_Alight:
+                                        case (int)DataStore.EthernetMode.STD2:
                                             EthernetWeightData(Transfer_23_STD2(SystemConfig1, CurrentWeightData, CurrentProductItem));
                                             break;
                                     }
@@ -794,14 +794,14 @@ namespace TALDARIA.Forms
                         // counter, flags and pulse command.
                         countIntegerValue = SystemConfig2.CountingOutput2Number;
                         #region カウント２
-                        if (SystemConfig2.CountingOutput2Mode != (int)DataStore.CountingOutput2Mode.NotOperation)
+                        if (SystemConfig2.CountingOutput2Mode != (int)DataStore.CountingOutput1Mode.NotOperation)
                         {
                             // A target of 0 disables this output.
                             if (countIntegerValue != 0)
                             {
                                 switch (SystemConfig2.CountingOutput2Mode)
                                 {
-                                    case (int)DataStore.CountingOutput2Mode.InOperation:
+                                    case (int)DataStore.CountingOutput1Mode.InOperation:
                                         if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                         {
                                             CountingOutput2Count++;
@@ -841,7 +841,7 @@ namespace TALDARIA.Forms
                                             }
                                         }
                                         break;
-                                    case (int)DataStore.CountingOutput2Mode.Judgment:
+                                    case (int)DataStore.CountingOutput1Mode.Judgment:
                                         if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Over ||
                                             CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Under)
                                         {
@@ -876,7 +876,7 @@ namespace TALDARIA.Forms
                                             }
                                         }
                                         break;
-                                    case (int)DataStore.CountingOutput2Mode.OverJudgment:
+                                    case (int)DataStore.CountingOutput1Mode.OverJudgment:
                                         if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Over)
                                         {
                                             CountingOutput2Count++;
@@ -910,7 +910,7 @@ namespace TALDARIA.Forms
                                             }
                                         }
                                         break;
-                                    case (int)DataStore.CountingOutput2Mode.UnderJudgment:
+                                    case (int)DataStore.CountingOutput1Mode.UnderJudgment:
                                         if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Under)
                                         {
                                             CountingOutput2Count++;

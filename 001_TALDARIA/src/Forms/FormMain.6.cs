@@ -2,7 +2,7 @@ namespace TALDARIA.Forms
 {
     using System;
     using System.Windows.Forms;
-    using DataStore;
+    using static TALDARIA.DataStore;
     using System.Text;
     using System.Threading;
 
@@ -287,7 +287,7 @@ namespace TALDARIA.Forms
                 return string.Empty;
             }
 
-            tempMessage.Append(DataStore.CharValue.STX);
+            tempMessage.Append(SendChar(DataStore.CharValue.STX));
             // "{0:000}" zero-fills to three digits, e.g. ID 7 gives "IN007". IDs above 999 produce
             // more digits and shift every later field.
             tempMessage.Append(string.Format("IN{0:000}", system.EquipmentID));
@@ -343,7 +343,7 @@ namespace TALDARIA.Forms
             }
 
             tempMessage.Append(stringOfData.PadLeft(6, ' '));
-            tempMessage.Append(DataStore.CharValue.ETX);
+            tempMessage.Append(SendChar(DataStore.CharValue.ETX));
 
             return tempMessage.ToString();
         }
@@ -373,7 +373,7 @@ namespace TALDARIA.Forms
                 return string.Empty;
             }
 
-            tempMessage.Append(DataStore.CharValue.STX);
+            tempMessage.Append(SendChar(DataStore.CharValue.STX));
             tempMessage.Append("01"); // fixed it as 01 for strictly follow the protocol.
             switch (weight.JudgmentStatus)
             {
@@ -404,7 +404,7 @@ namespace TALDARIA.Forms
             }
 
             tempMessage.Append(Helper.StringZeroFillDigits6(Helper.DoubleToString(weight.Weight, this.SystemConfig1.DecimalPlaces)));
-            tempMessage.Append(DataStore.CharValue.ETX);
+            tempMessage.Append(SendChar(DataStore.CharValue.ETX));
             return tempMessage.ToString();
         }
 
@@ -478,23 +478,23 @@ namespace TALDARIA.Forms
         private string Transfer_6_OPT0(WeightData weight)
         {
             StringBuilder tempMessage = new StringBuilder();
-            tempMessage.Append(CharValue.Escape);
+            tempMessage.Append(SendChar(CharValue.Escape));
             tempMessage.Append("EW----;1.00I");
-            tempMessage.Append(CharValue.CarriageReturn);
-            tempMessage.Append(CharValue.Escape);
+            tempMessage.Append(SendChar(CharValue.CarriageReturn));
+            tempMessage.Append(SendChar(CharValue.Escape));
             tempMessage.Append("P1-0-000000000;A9mm;");
             // The weight uses default double formatting, right-aligned to 6, not
             // SystemConfig1.DecimalPlaces; e.g. 15.5 gives "  15.5". The message is built whatever
             // the judgment status.
             tempMessage.Append(string.Format("{0, 6}", weight.Weight));
-            tempMessage.Append(CharValue.CarriageReturn);
-            tempMessage.Append(CharValue.Escape);
+            tempMessage.Append(SendChar(CharValue.CarriageReturn));
+            tempMessage.Append(SendChar(CharValue.Escape));
             tempMessage.Append("EX----;");
-            tempMessage.Append(CharValue.CarriageReturn);
-            tempMessage.Append(CharValue.STX);
+            tempMessage.Append(SendChar(CharValue.CarriageReturn));
+            tempMessage.Append(SendChar(CharValue.STX));
             tempMessage.Append("TZ1.00I;13");
-            tempMessage.Append(CharValue.CarriageReturn);
-            tempMessage.Append(CharValue.ETX);
+            tempMessage.Append(SendChar(CharValue.CarriageReturn));
+            tempMessage.Append(SendChar(CharValue.ETX));
             return tempMessage.ToString();
         }
 
@@ -626,8 +626,8 @@ namespace TALDARIA.Forms
             if (weight.JudgmentStatus == JudgmentStatus.Pass)
             {
                 StringBuilder tempMessage = new StringBuilder();
-                tempMessage.Append(CharValue.STX);
-                tempMessage.Append(CharValue.DataLinkEscape);
+                tempMessage.Append(SendChar(CharValue.STX));
+                tempMessage.Append(SendChar(CharValue.DataLinkEscape));
                 if (com == SerialCOM.COM1)
                 {
                     tempMessage.Append(this.HitachiRoomNumberToChar(this.SystemConfig2.HitachiRoomNumberCOM1)); // if there is space, will be specified as all spaces but not 1 space, maximum 3 spaces.
@@ -668,7 +668,7 @@ namespace TALDARIA.Forms
                 }
                 // For a port other than COM1, COM3 or COM4, the message holds only STX, DLE and
                 // ETX, with no room number or weight.
-                tempMessage.Append(CharValue.ETX);
+                tempMessage.Append(SendChar(CharValue.ETX));
 
                 return tempMessage.ToString();                
             }
@@ -998,7 +998,7 @@ namespace TALDARIA.Forms
             if (weight.JudgmentStatus == JudgmentStatus.Pass)
             {
                 StringBuilder tempMessage = new StringBuilder();
-                tempMessage.Append(CharValue.STX);
+                tempMessage.Append(SendChar(CharValue.STX));
                 tempMessage.Append('U');
                 tempMessage.Append('K');
                 tempMessage.Append('\n');
@@ -1011,7 +1011,7 @@ namespace TALDARIA.Forms
                 }
 
                 tempMessage.Append(tempString);
-                tempMessage.Append(CharValue.ETX);
+                tempMessage.Append(SendChar(CharValue.ETX));
                 return tempMessage.ToString();
             }
             else
@@ -1031,9 +1031,9 @@ namespace TALDARIA.Forms
             // the two control characters.
             StringBuilder tempMessage = new StringBuilder();
 
-            tempMessage.Append(CharValue.STX);
+            tempMessage.Append(SendChar(CharValue.STX));
             tempMessage.Append(sValue);
-            tempMessage.Append(CharValue.ETX);
+            tempMessage.Append(SendChar(CharValue.ETX));
 
             return tempMessage.ToString();
         }
@@ -1050,7 +1050,7 @@ namespace TALDARIA.Forms
             DateTime tempDatetime = System.DateTime.Now;
             StringBuilder tempMessage = new StringBuilder();
 
-            tempMessage.Append(CharValue.STX);
+            tempMessage.Append(SendChar(CharValue.STX));
             // Date and time come from a single DateTime.Now reading, so they always belong to the
             // same moment. Each is preceded by a space.
             tempMessage.Append(string.Format(" {0:yyyyMMdd}",tempDatetime));
@@ -1121,7 +1121,7 @@ namespace TALDARIA.Forms
             tempMessage.Append(Helper.StringToDecimalPlaces(pItem.OverRange, this.SystemConfig1.DecimalPlaces).PadLeft(9));
             tempMessage.Append(Helper.StringToDecimalPlaces(pItem.UnderRange, this.SystemConfig1.DecimalPlaces).PadLeft(9));
             tempMessage.Append(Helper.StringToDecimalPlaces(pItem.PassRange, this.SystemConfig1.DecimalPlaces).PadLeft(9));
-            tempMessage.Append(CharValue.ETX);
+            tempMessage.Append(SendChar(CharValue.ETX));
 
             return tempMessage.ToString();
         }
@@ -1144,7 +1144,7 @@ namespace TALDARIA.Forms
                     // wide.
                     if (weight.JudgmentStatus != JudgmentStatus.Pass)
                     {
-                        tempMessage.Append(CharValue.STX);
+                        tempMessage.Append(SendChar(CharValue.STX));
                         tempMessage.Append('J');
                         tempMessage.Append('0');
                         tempMessage.Append(',');
@@ -1154,27 +1154,27 @@ namespace TALDARIA.Forms
                         tempMessage.Append(' ');
                         tempMessage.Append(' ');
                         tempMessage.Append(' ');
-                        tempMessage.Append(CharValue.CarriageReturn);
-                        tempMessage.Append(CharValue.EOT);
+                        tempMessage.Append(SendChar(CharValue.CarriageReturn));
+                        tempMessage.Append(SendChar(CharValue.EOT));
                     }
                     else
                     {
-                        tempMessage.Append(CharValue.STX);
+                        tempMessage.Append(SendChar(CharValue.STX));
                         tempMessage.Append('J');
                         tempMessage.Append('0');
                         tempMessage.Append(',');
                         // Pass sends WeightString in the configured decimal places, right-aligned
                         // to 6.
                         tempMessage.Append(Helper.StringToDecimalPlaces(weight.WeightString.Trim(), this.SystemConfig1.DecimalPlaces).PadLeft(6));
-                        tempMessage.Append(CharValue.CarriageReturn);
-                        tempMessage.Append(CharValue.EOT);
+                        tempMessage.Append(SendChar(CharValue.CarriageReturn));
+                        tempMessage.Append(SendChar(CharValue.EOT));
                     }
 
                     return tempMessage.ToString();
                 case 2:
-                    tempMessage.Append(CharValue.STX);
+                    tempMessage.Append(SendChar(CharValue.STX));
                     tempMessage.Append('Z');
-                    tempMessage.Append(CharValue.EOT);
+                    tempMessage.Append(SendChar(CharValue.EOT));
                     return tempMessage.ToString();
                 default:
                     return tempMessage.ToString();
@@ -1191,10 +1191,10 @@ namespace TALDARIA.Forms
             // This message is built whatever the judgment status. The weight is right-aligned to 6
             // with default formatting, and the frame ends with EOT rather than ETX.
             StringBuilder tempMessage = new StringBuilder();
-            tempMessage.Append(CharValue.STX);
+            tempMessage.Append(SendChar(CharValue.STX));
             tempMessage.Append("A01");
             tempMessage.Append(string.Format("{0,6}", weight.Weight));
-            tempMessage.Append(CharValue.EOT);
+            tempMessage.Append(SendChar(CharValue.EOT));
             return tempMessage.ToString();
         }
         #endregion

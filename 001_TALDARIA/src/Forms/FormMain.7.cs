@@ -1,10 +1,7 @@
 using TALDARIA.Controls;
-using Setting;
-using SmartXCommon;
 using System;
 using System.Windows.Forms;
 using InModbus;
-using TALDARIA.ScreenDll;
 using System.Security.Permissions;
 
 namespace TALDARIA.Forms

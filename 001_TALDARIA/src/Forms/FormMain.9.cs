@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Net.Sockets;
 using System.Text;
-using Modbus.Device;
 
 namespace TALDARIA.Forms
 {
@@ -814,7 +813,7 @@ namespace TALDARIA.Forms
 			catch
 			{
 				DialogForms.DialogFormMessage formDialogError = 
-					new DialogForms.DialogFormMessage((int)MessageItem.AbnormalFile, SystemConfig1.Language);
+					new DialogForms.DialogFormMessage((int)MessageNumber.M17, SystemConfig1.Language);
 				formDialogError.ShowDialog();
 				smartFileIO.Close();
 			}

@@ -602,6 +602,24 @@ namespace TALDARIA.Forms
                 case DataStore.CharValue.Space:
                     strTemp.Append(' ');
                     break;
+                case DataStore.CharValue.STX:
+                    strTemp.Append('\x02');
+                    break;
+                case DataStore.CharValue.ETX:
+                    strTemp.Append('\x03');
+                    break;
+                case DataStore.CharValue.EOT:
+                    strTemp.Append('\x04');
+                    break;
+                case DataStore.CharValue.Escape:
+                    strTemp.Append('\x1B');
+                    break;
+                case DataStore.CharValue.CarriageReturn:
+                    strTemp.Append('\x0D');
+                    break;
+                case DataStore.CharValue.DataLinkEscape:
+                    strTemp.Append('\x10');
+                    break;
             }
             return strTemp.ToString();
         }
@@ -1131,7 +1149,7 @@ namespace TALDARIA.Forms
                 byte[] tempCodes = new byte[2] { 0x0D, 0x0A };
                 smartSerialPort1.ETXCodes = tempCodes;
             }
-            else if (type == DataStore.SeparateType.STX_ETX)
+            else if (type == DataStore.SeparateType.STXANDETX)
             {
                 smartSerialPort1.FrameSeparationType = SmartSerialPort.FRAMESEPARATIONTYPES.FIRST_CODE_AND_LAST_CODE;
                 smartSerialPort1.STXCode = 0x02;

@@ -122,7 +122,7 @@ namespace TALDARIA.Forms
 
         public UpdateForMainBoard UpdateForMain;
         public User CurrentUser;
-        public UserGroup CurrentUserGroup;
+        public UserGroupRights CurrentUserGroup;
         public Barcode CurrentBarcode;
 
         public InModbus.Modbus Modbus;
@@ -134,7 +134,7 @@ namespace TALDARIA.Forms
         public Collection<WeightData> CollectionWeightData;
         private Collection<DataBackupOPT1> CollectionBufferWeightData;
         public Collection<BLDCMotorParameter> CollectionBLDCParameter;
-        private JudgmentResult CurrentJudgmentResult;
+        private RejectResult CurrentJudgmentResult;
 
         private int HMCOM1_Step;
         private int HMCOM3_Step;
@@ -680,7 +680,7 @@ namespace TALDARIA.Forms
             this.SystemInfo3 = new SystemInformation3();
 
             this.CurrentUser = new User();
-            this.CurrentUserGroup = new UserGroup();
+            this.CurrentUserGroup = new UserGroupRights();
             #endregion
 
             #region 목표정보 제품별 Collection 생성.
@@ -693,7 +693,7 @@ namespace TALDARIA.Forms
             #endregion
 
             #region 판별 결과 객체 생성.
-            this.CurrentJudgmentResult = new JudgmentResult();
+            this.CurrentJudgmentResult = new RejectResult();
             #endregion
 
             #region BLDC Motor Parameter Collection 생성 & 초기화.
@@ -856,8 +856,8 @@ namespace TALDARIA.Forms
 
             // ChildFormMainDisplay is used outside any try, so CreateForm must run before this
             // method, or it throws NullReferenceException.
-            if (this.SystemConfig2.EthernetCommMode == (int)EthernetCommunicationFunction.MODBUS_TCPServer || 
-                this.SystemConfig2.EthernetCommMode == (int)EthernetCommunicationFunction.MODBUS_TCPClient)
+            if (this.SystemConfig2.EthernetCommMode == (int)DataStore.EthernetMode.f22_Modbus_TCP || 
+                this.SystemConfig2.EthernetCommMode == (int)DataStore.EthernetMode.Opc)
             {
                 // Ethernet 모드 그룹3 통신 아이콘 Add.
                 this.ChildFormMainDisplay.MainBottomModbusIconAdd(true);

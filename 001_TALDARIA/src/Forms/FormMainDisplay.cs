@@ -5,10 +5,9 @@ using System.Collections.ObjectModel;
 using System.Threading;
 using System.Windows.Forms;
 using TALDARIA.DialogForms;
-using TALDARIA.DataStore;
+using static TALDARIA.DataStore;
 using System.Drawing;
 using SynoTix;
-using SmartFile;
 
 namespace TALDARIA.Forms
 {

@@ -4,6 +4,7 @@ using SmartX;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using TALDARIA.DialogForms;
+using TALDARIA.Controls;
 
 namespace TALDARIA.Forms
 {

@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using TALDARIA.Forms;
+
+namespace TALDARIA.Tests.Harness
+{
+    /// <summary>
+    /// The program as it starts: FormMain shown on the UI thread in a working folder of its own, its
+    /// COM lines (SMARTX_COM1..4) reaching the peers the test gives. The main board is on COM2.
+    /// </summary>
+    public class Panel : IDisposable
+    {
+        private static readonly string s_StartFolder = Environment.CurrentDirectory;
+
+        public FormMain Main;
+        public Board Board;
+        public readonly string Folder;
+
+        /// <summary>A new working folder, with the main board on COM2.</summary>
+        public Panel()
+        {
+            Folder = Path.Combine(Path.GetTempPath(), "taldaria-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Folder);
+            Board = new Board();
+        }
+
+        /// <summary>A file the program writes in its working folder, by the name it gives it.</summary>
+        public string File(string name)
+        {
+            return Path.Combine(Folder, name);
+        }
+
+        /// <summary>
+        /// Starts the program. ports gives the peers of COM1, COM3 and COM4 (null: no device).
+        /// </summary>
+        public Panel Start(Peer com1 = null, Peer com3 = null, Peer com4 = null)
+        {
+            Environment.CurrentDirectory = Folder;
+            Environment.SetEnvironmentVariable("SMARTX_COM1", com1 == null ? null : com1.Endpoint);
+            Environment.SetEnvironmentVariable("SMARTX_COM2", Board.Endpoint);
+            Environment.SetEnvironmentVariable("SMARTX_COM3", com3 == null ? null : com3.Endpoint);
+            Environment.SetEnvironmentVariable("SMARTX_COM4", com4 == null ? null : com4.Endpoint);
+
+            Main = Ui.Run(() =>
+            {
+                FormMain main = new FormMain();
+                main.Show();
+                return main;
+            });
+            Ui.WaitUntil(() => Main.ChildFormMainDisplay != null && Main.ChildFormMainDisplay.Visible, "the main screen");
+            return this;
+        }
+
+        /// <summary>Stops the program as the Exit button does, then lets its links go.</summary>
+        public void Stop()
+        {
+            if (Main == null) { return; }
+            Ui.Run(() =>
+            {
+                foreach (string port in new[] { "smartSerialPort1", "smartSerialPort2", "smartSerialPort3", "smartSerialPort4" })
+                {
+                    Ui.Get<SmartX.SmartSerialPort>(Main, port).Close();
+                }
+                Main.smartTCPMultiServer.Stop();
+                Main.EthernetClientDisconnect();
+                foreach (Form form in new Form[] { Main.ChildFormMainDisplay, Main.ChildFormMenu, Main })
+                {
+                    if (form != null) { form.Close(); form.Dispose(); }
+                }
+            });
+            Main = null;
+        }
+
+        /// <summary>Stops the program and starts it again in the same working folder.</summary>
+        public Panel Restart(Peer com1 = null, Peer com3 = null, Peer com4 = null)
+        {
+            Stop();
+            Board.Dispose();
+            Board = new Board();
+            return Start(com1, com3, com4);
+        }
+
+        public void Dispose()
+        {
+            Stop();
+            Board.Dispose();
+            Environment.CurrentDirectory = s_StartFolder;
+            try { Directory.Delete(Folder, true); } catch (IOException) { }
+        }
+    }
+}
