@@ -31,7 +31,7 @@ namespace MainBoard
 {
     public static class Program
     {
-        private static readonly Dictionary<string, string> s_Values = new Dictionary<string, string>();
+        private static readonly Board s_Board = new Board();
         private static readonly object s_Lock = new object();
         private static NetworkStream s_Panel;
 
@@ -72,21 +72,14 @@ namespace MainBoard
             {
                 int eq = line.IndexOf('=');
                 if (line.StartsWith("#") || eq < 0) { continue; }
-                s_Values[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+                s_Board.Values[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
             }
-        }
-
-        public static string Checksum(byte[] body, int length)
-        {
-            int sum = 0;
-            for (int i = 0; i < length; i++) { sum += body[i]; }
-            return (sum & 0xFF).ToString("X2");
         }
 
         private static void Send(string body)
         {
             byte[] bytes = Encoding.UTF8.GetBytes(body);
-            byte[] frame = Encoding.UTF8.GetBytes("\x02" + body + Checksum(bytes, bytes.Length) + "\x03");
+            byte[] frame = Encoding.UTF8.GetBytes("\x02" + body + Board.Checksum(bytes, bytes.Length) + "\x03");
             lock (s_Lock)
             {
                 if (s_Panel == null) { Console.WriteLine("not sent (no panel): {0}", body); return; }
@@ -135,12 +128,39 @@ namespace MainBoard
 
         private static void Answer(byte[] body)
         {
+            Console.WriteLine("<- {0}", Encoding.UTF8.GetString(body));
+            foreach (string reply in s_Board.Answer(body))
+            {
+                Send(reply);
+            }
+        }
+    }
+
+    /// <summary>
+    /// What the main board answers to a frame body the panel sends (see the top of this file).
+    /// </summary>
+    public class Board
+    {
+        private readonly Dictionary<string, string> m_Values = new Dictionary<string, string>();
+
+        /// <summary>The data of each address: what the panel wrote last, else the given value.</summary>
+        public Dictionary<string, string> Values { get { return m_Values; } }
+
+        public static string Checksum(byte[] body, int length)
+        {
+            int sum = 0;
+            for (int i = 0; i < length; i++) { sum += body[i]; }
+            return (sum & 0xFF).ToString("X2");
+        }
+
+        /// <summary>The reply bodies (without checksum) to one received body.</summary>
+        public List<string> Answer(byte[] body)
+        {
+            List<string> replies = new List<string>();
             string text = Encoding.UTF8.GetString(body);
-            Console.WriteLine("<- {0}", text);
             if (body.Length < 3 || Checksum(body, body.Length - 2) != Encoding.ASCII.GetString(body, body.Length - 2, 2))
             {
-                Console.WriteLine("   checksum error");
-                return;
+                return replies;
             }
 
             if (text.StartsWith("Pw") && text.Length >= 16)
@@ -151,35 +171,37 @@ namespace MainBoard
                 {
                     // Firmware block: index, then the bytes (not text), then the checksum.
                     string index = Encoding.ASCII.GetString(body, 14, 4);
-                    bool last = body.Length - 20 < 100;
-                    Send(string.Format("PW000{0}0008{1}{2}0001", id, address, index));
-                    if (last) { Send("CBU000"); }
-                    return;
+                    replies.Add(string.Format("PW000{0}0008{1}{2}0001", id, address, index));
+                    if (body.Length - 20 < 100) { replies.Add("CBU000"); }
+                    return replies;
                 }
                 string data = text.Substring(14, text.Length - 16);
-                lock (s_Values)
+                lock (m_Values)
                 {
-                    s_Values[address] = data;
-                    if (address == "9033" && data.Length >= 4) { s_Values["2001"] = data.Substring(data.Length - 4); }
+                    m_Values[address] = data;
+                    if (address == "9033" && data.Length >= 4) { m_Values["2001"] = data.Substring(data.Length - 4); }
                 }
-                Send(string.Format("PW000{0}0001{1}1", id, address));
+                replies.Add(string.Format("PW000{0}0001{1}1", id, address));
             }
             else if (text.StartsWith("Pr") && text.Length >= 16)
             {
                 string id = text.Substring(5, 1);
                 string address = text.Substring(10, 4);
                 string data;
-                lock (s_Values)
+                lock (m_Values)
                 {
-                    if (!s_Values.TryGetValue(address, out data)) { Console.WriteLine("   no value for {0}", address); return; }
+                    if (m_Values.TryGetValue(address, out data))
+                    {
+                        replies.Add(string.Format("PR000{0}{1:D4}{2}{3}", id, data.Length, address, data));
+                    }
                 }
-                Send(string.Format("PR000{0}{1:D4}{2}{3}", id, data.Length, address, data));
             }
             else if (text.StartsWith("Cb") && text.Length >= 3)
             {
                 string code = text.Substring(0, 3).ToUpperInvariant();
-                if (code == "CBS" || code == "CBT" || code == "CBI" || code == "CBZ" || code == "CBE") { Send(code + "000"); }
+                if (code == "CBS" || code == "CBT" || code == "CBI" || code == "CBZ" || code == "CBE") { replies.Add(code + "000"); }
             }
+            return replies;
         }
     }
 }

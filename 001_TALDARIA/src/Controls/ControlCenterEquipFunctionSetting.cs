@@ -10,8 +10,8 @@ namespace TALDARIA.Controls
 {
     /// <summary>
     /// 기능 설정 - the equipment and I/O parameters (buzzer and relay on-time, chattering, sorter double
-    /// entry, external NG, stop weighing, initial drive; hidden: photo inputs PI2 to PI8), saved and sent to the
-    /// main board.
+    /// entry, external NG, stop weighing, initial drive; hidden: photo inputs PI2 to PI8 and the check log),
+    /// saved and sent to the main board.
     /// </summary>
     public class ControlCenterEquipFunctionSetting : UserControl
     {
@@ -72,6 +72,8 @@ namespace TALDARIA.Controls
                 this.Controls["labelTitlePI" + i].Visible = bValue;
                 this.Controls["labelPI" + i].Visible = bValue;
             }
+            this.labelTitleCheckLog.Visible = bValue;
+            this.buttonCheckLog.Visible = bValue;
         }
 
         private void UpdateDisplay()
@@ -87,6 +89,16 @@ namespace TALDARIA.Controls
             this.labelStopWeighing.Text = item.StopWeighing;
             this.labelInitialDrive.Text = item.InitialDrive;
             this.labelEquipmentType.Text = item.EquipmentType;
+            if (this.ParentForm.ParentForm.IsErrorLogOpen)
+            {
+                this.buttonCheckLog.ButtonDown();
+                this.buttonCheckLog.Text = "On";
+            }
+            else
+            {
+                this.buttonCheckLog.ButtonUp();
+                this.buttonCheckLog.Text = "Off";
+            }
             for (int i = 2; i <= 8; i++)
             {
                 this.Controls["labelPI" + i].Text = typeof(SystemParameter1).GetProperty("PI" + i).GetValue(item, null).ToString();
@@ -101,6 +113,25 @@ namespace TALDARIA.Controls
         {
             this.ParentForm.ParentForm.SaveSystemParameter1File(this.ParentForm.ParentForm.CurrentSystemParameter1);
             this.ParentForm.ParentForm.TransferParameter1();
+            this.UpdateDisplay();
+        }
+
+        /// <summary>
+        /// 체크 로그 - the check log (results whose board judgment disagrees with the product's
+        /// limits, and the frames the board sent), like the Engineer page's communication log.
+        /// </summary>
+        private void buttonCheckLog_Click(object sender, EventArgs e)
+        {
+            this.ParentForm.ParentForm.smartFileCheckLog.Close();
+            if (this.buttonCheckLog.ButtonStatus == SmartButton.BUTSTATUS.DOWN)
+            {
+                this.ParentForm.ParentForm.smartFileCheckLog.Open(this.ParentForm.ParentForm.BufferSmartUart);
+                this.ParentForm.ParentForm.IsErrorLogOpen = true;
+            }
+            else
+            {
+                this.ParentForm.ParentForm.IsErrorLogOpen = false;
+            }
             this.UpdateDisplay();
         }
 
@@ -380,6 +411,8 @@ namespace TALDARIA.Controls
         private SmartX.SmartLabel labelPI7;
         private SmartX.SmartLabel labelTitlePI8;
         private SmartX.SmartLabel labelPI8;
+        private SmartX.SmartLabel labelTitleCheckLog;
+        private SmartX.SmartButton buttonCheckLog;
 
         protected override void Dispose(bool disposing)
         {
@@ -425,6 +458,8 @@ namespace TALDARIA.Controls
             this.labelPI7 = new SmartX.SmartLabel();
             this.labelTitlePI8 = new SmartX.SmartLabel();
             this.labelPI8 = new SmartX.SmartLabel();
+            this.labelTitleCheckLog = new SmartX.SmartLabel();
+            this.buttonCheckLog = new SmartX.SmartButton();
             this.SuspendLayout();
             // 
             // labelTitleBuzzerOnTime
@@ -1050,6 +1085,44 @@ namespace TALDARIA.Controls
             this.labelPI8.Wordwrap = false;
             this.labelPI8.Click += new System.EventHandler(this.labelPI8_Click);
             // 
+            // labelTitleCheckLog
+            // 
+            this.labelTitleCheckLog.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(46)))), ((int)(((byte)(46)))));
+            this.labelTitleCheckLog.BackPictureBox1 = null;
+            this.labelTitleCheckLog.BackPictureBox2 = null;
+            this.labelTitleCheckLog.BorderColor = System.Drawing.Color.Black;
+            this.labelTitleCheckLog.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.labelTitleCheckLog.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Bold);
+            this.labelTitleCheckLog.ForeColor = System.Drawing.Color.White;
+            this.labelTitleCheckLog.InitVisible = true;
+            this.labelTitleCheckLog.LineSpacing = 0F;
+            this.labelTitleCheckLog.Location = new System.Drawing.Point(370, 360);
+            this.labelTitleCheckLog.Name = "labelTitleCheckLog";
+            this.labelTitleCheckLog.Size = new System.Drawing.Size(120, 36);
+            this.labelTitleCheckLog.Text = "Check log";
+            this.labelTitleCheckLog.TextHAlign = SmartX.SmartLabel.TextHorAlign.Left;
+            this.labelTitleCheckLog.TextVAlign = SmartX.SmartLabel.TextVerAlign.Middle;
+            this.labelTitleCheckLog.Wordwrap = false;
+            // 
+            // buttonCheckLog
+            // 
+            this.buttonCheckLog.BackPictureBox = null;
+            this.buttonCheckLog.BackPictureBox1 = null;
+            this.buttonCheckLog.BackPictureBox2 = null;
+            this.buttonCheckLog.ButtonColor = System.Drawing.Color.Gray;
+            this.buttonCheckLog.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
+            this.buttonCheckLog.GroupID = 0;
+            this.buttonCheckLog.InitVisible = true;
+            this.buttonCheckLog.Location = new System.Drawing.Point(495, 360);
+            this.buttonCheckLog.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+            this.buttonCheckLog.Name = "buttonCheckLog";
+            this.buttonCheckLog.OutlinePixel = 1;
+            this.buttonCheckLog.Size = new System.Drawing.Size(140, 36);
+            this.buttonCheckLog.TextColor = System.Drawing.Color.White;
+            this.buttonCheckLog.TextDownColor = System.Drawing.Color.Yellow;
+            this.buttonCheckLog.Text = "Off";
+            this.buttonCheckLog.Click += new System.EventHandler(this.buttonCheckLog_Click);
+            // 
             // ControlCenterEquipFunctionSetting
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
@@ -1087,6 +1160,8 @@ namespace TALDARIA.Controls
             this.Controls.Add(this.labelPI7);
             this.Controls.Add(this.labelTitlePI8);
             this.Controls.Add(this.labelPI8);
+            this.Controls.Add(this.labelTitleCheckLog);
+            this.Controls.Add(this.buttonCheckLog);
             this.Name = "ControlCenterEquipFunctionSetting";
             this.Size = new System.Drawing.Size(710, 470);
             this.ResumeLayout(false);

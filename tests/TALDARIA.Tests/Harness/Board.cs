@@ -10,11 +10,45 @@ namespace TALDARIA.Tests.Harness
     /// </summary>
     public class Board : Peer
     {
+        private readonly MainBoard.Board m_Answers = new MainBoard.Board();
+        private List<byte> m_Frame;
+
+        /// <summary>
+        /// Answers the panel as the main-board stand-in does (parameter acknowledgements, reads,
+        /// command confirmations), with product 1 current. Off until a test turns it on.
+        /// </summary>
+        public bool AutoAnswer;
+
+        public Board()
+        {
+            m_Answers.Values["2001"] = "0001";
+            m_Answers.Values["1502"] = "2.00.00";
+        }
+
+        /// <summary>The data of the board's addresses (what the panel wrote, or what it answers reads with).</summary>
+        public Dictionary<string, string> Values { get { return m_Answers.Values; } }
+
         public static string Checksum(string body)
         {
-            int sum = 0;
-            foreach (byte b in Encoding.UTF8.GetBytes(body)) { sum += b; }
-            return (sum & 0xFF).ToString("X2");
+            byte[] bytes = Encoding.UTF8.GetBytes(body);
+            return MainBoard.Board.Checksum(bytes, bytes.Length);
+        }
+
+        protected override void OnReceived(byte[] buffer, int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                if (buffer[i] == 0x02) { m_Frame = new List<byte>(); }
+                else if (buffer[i] == 0x03 && m_Frame != null)
+                {
+                    if (AutoAnswer)
+                    {
+                        foreach (string reply in m_Answers.Answer(m_Frame.ToArray())) { SendBody(reply); }
+                    }
+                    m_Frame = null;
+                }
+                else if (m_Frame != null) { m_Frame.Add(buffer[i]); }
+            }
         }
 
         /// <summary>The bodies of the frames the panel has sent, checksums included.</summary>

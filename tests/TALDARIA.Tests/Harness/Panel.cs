@@ -52,6 +52,25 @@ namespace TALDARIA.Tests.Harness
             return this;
         }
 
+        /// <summary>
+        /// Starts the program with the board answering it, and waits for the start-up handshake to
+        /// end with the product shown.
+        /// </summary>
+        public Panel Boot(Peer com1 = null, Peer com3 = null, Peer com4 = null)
+        {
+            Board.AutoAnswer = true;
+            Start(com1, com3, com4);
+            Ui.WaitUntil(() => Main.IsBootingComplete && ProductNumberText != "**", "the product number");
+            Board.WaitForFrame("Pr00000000" + "3901");
+            return this;
+        }
+
+        /// <summary>The product number the main screen shows.</summary>
+        public string ProductNumberText
+        {
+            get { return Ui.Get<SmartX.SmartButton>(Main.ChildFormMainDisplay, "buttonProductNo").Text; }
+        }
+
         /// <summary>Stops the program as the Exit button does, then lets its links go.</summary>
         public void Stop()
         {

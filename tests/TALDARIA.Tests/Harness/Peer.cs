@@ -65,6 +65,7 @@ namespace TALDARIA.Tests.Harness
                         {
                             for (int i = 0; i < n; i++) { m_Received.Add(buffer[i]); }
                         }
+                        OnReceived(buffer, n);
                     }
                 }
                 catch (Exception)
@@ -73,6 +74,11 @@ namespace TALDARIA.Tests.Harness
             });
             reader.IsBackground = true;
             reader.Start();
+        }
+
+        /// <summary>Called on the reading thread with each chunk received.</summary>
+        protected virtual void OnReceived(byte[] buffer, int count)
+        {
         }
 
         public void WaitConnected()
