@@ -65,7 +65,7 @@ namespace TALDARIA.Controls
             {
                 combo.Items.Clear();
                 combo.Items.Add("Off");
-                combo.Items.Add("All");
+                combo.Items.Add("Pass");
                 combo.Items.Add("NG");
                 combo.Items.Add("Over");
                 combo.Items.Add("Under");

@@ -71,6 +71,22 @@ namespace TALDARIA.Tests.Harness
             get { return Ui.Get<SmartX.SmartButton>(Main.ChildFormMainDisplay, "buttonProductNo").Text; }
         }
 
+        /// <summary>
+        /// Opens a menu page as the operator does: the Menu button, the side button (buttonBasic,
+        /// buttonConfiguration, ...) and the button of its bar; returns the bar.
+        /// </summary>
+        public Control Open(string sideButton, string barButton)
+        {
+            return Ui.Run(() =>
+            {
+                Ui.Click(Ui.Get<Control>(Main.ChildFormMainDisplay, "buttonMenu"));
+                Ui.Click(Ui.Get<Control>(Main.ChildFormMenu, sideButton));
+                Control bar = Ui.Get<Control>(Main.ChildFormMenu, "bottom" + sideButton.Substring("button".Length));
+                Ui.Click(Ui.Get<Control>(bar, barButton));
+                return bar;
+            });
+        }
+
         /// <summary>Stops the program as the Exit button does, then lets its links go.</summary>
         public void Stop()
         {
