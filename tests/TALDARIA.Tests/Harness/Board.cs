@@ -76,6 +76,16 @@ namespace TALDARIA.Tests.Harness
             return found;
         }
 
+        /// <summary>Waits for a parameter write (Pw) to address whose data holds value at offset.</summary>
+        public string WaitForWrite(string address, int offset, string value)
+        {
+            string found = null;
+            WaitFor(r => (found = Frames.Find(f => f.StartsWith("Pw") && f.Substring(10, 4) == address
+                && f.Length >= 14 + offset + value.Length && f.Substring(14 + offset, value.Length) == value)) != null,
+                "a write of " + value + " to " + address, 10000);
+            return found;
+        }
+
         public bool HasFrame(string prefix)
         {
             return Frames.Exists(f => f.StartsWith(prefix));
