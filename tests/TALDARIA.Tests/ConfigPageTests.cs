@@ -12,15 +12,6 @@ namespace TALDARIA.Tests
     /// <summary>The Configuration pages (jobs 18 to 21).</summary>
     public class ConfigPageTests
     {
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         [Fact]
         public void APortsModeAndBaudAreKeptAndThePortOpensInThatMode()
         {
@@ -49,7 +40,7 @@ namespace TALDARIA.Tests
         [Fact]
         public void TheServerModeListensOnTheLocalPortAlsoAfterARestart()
         {
-            int port = FreePort();
+            int port = Peer.FreePort();
             using (Panel panel = new Panel().Start())
             {
                 panel.Open("buttonConfiguration", "buttonEthernet");

@@ -139,10 +139,16 @@ namespace TALDARIA.Tests
         }
 
         [Fact]
-        public void BackupFormat1RowsAreCompletedByTheRejectConfirmation()
+        public void BackupFormat1RowsAreCompletedByTheRejectConfirmationAndTheCheckLogHasIt()
         {
             using (Panel panel = new Panel().Boot())
             {
+                panel.Open("buttonEquipment", "buttonFunctionSetting");
+                Ui.Run(() =>
+                {
+                    Ui.Click(Ui.Get<SmartX.SmartButton>(panel.Main.ChildFormMenu.CenterEquipFunctionSetting, "buttonCheckLog"));
+                    Ui.Click(Ui.Get<SmartX.SmartButton>(panel.Main.ChildFormMenu, "buttonMain"));
+                });
                 Ui.Run(() =>
                 {
                     panel.Main.SystemConfig1.IsDataBackup = true;
@@ -161,6 +167,8 @@ namespace TALDARIA.Tests
                 Assert.StartsWith("Name,LOT,OverRange,UnderRange,Weight,Date,Time,Pass Count,Grade,Status", backup);
                 Assert.Contains("Product 1,Lot 1,30.00,10.00,31.00,", backup);
                 Assert.Contains(",Over,NG", backup);
+                string checkLog = File.ReadAllText(panel.File(string.Format("SD Card\\DataBackup\\{0:yyMMdd}_1_Checklog.txt", DateTime.Now)));
+                Assert.Contains("SD051A00040001", checkLog);
             }
         }
 

@@ -139,7 +139,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM1(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                     break;
                                 case 10:
-                                    TransferSerialCOM1(Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
+                                    TransferSerialCOM1(CurrentMACSACOM1 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case 11:
                                     TransferSerialCOM1(Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
@@ -254,7 +254,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM3(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM3));
                                     break;
                                 case 10:
-                                    TransferSerialCOM3(Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
+                                    TransferSerialCOM3(CurrentMACSACOM3 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case 11:
                                     TransferSerialCOM3(Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
@@ -359,7 +359,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM4(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM4));
                                     break;
                                 case 10:
-                                    TransferSerialCOM4(Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
+                                    TransferSerialCOM4(CurrentMACSACOM4 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case 11:
                                     TransferSerialCOM4(Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
@@ -481,7 +481,7 @@ namespace TALDARIA.Forms
                                                     EthernetServerSendMessage(clientsInfo, Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                                     break;
                                                 case 10:
-                                                    EthernetServerSendMessage(clientsInfo, Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
+                                                    EthernetServerSendMessage(clientsInfo, CurrentMACSAEthernet = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                                     break;
                                                 case 11:
                                                     EthernetServerSendMessage(clientsInfo, Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
@@ -605,7 +605,7 @@ namespace TALDARIA.Forms
                                                 EthernetWeightData(ClientSendDataString);
                                                 break;
                                             case 10:
-                                                ClientSendDatabyteArray = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem);
+                                                ClientSendDatabyteArray = CurrentMACSAEthernet = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem);
                                                 EthernetWeightData(ClientSendDatabyteArray);
                                                 break;
                                             case 11:

@@ -137,7 +137,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM1(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                     break;
                                 case (int)DataStore.SerialMode.f10_MACSA_Laser:
-                                    TransferSerialCOM1(Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
+                                    TransferSerialCOM1(CurrentMACSACOM1 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case (int)DataStore.SerialMode.f11_Markoprint:
                                     TransferSerialCOM1(Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
@@ -246,7 +246,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM3(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM3));
                                     break;
                                 case (int)DataStore.SerialMode.f10_MACSA_Laser:
-                                    TransferSerialCOM3(Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
+                                    TransferSerialCOM3(CurrentMACSACOM3 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case (int)DataStore.SerialMode.f11_Markoprint:
                                     TransferSerialCOM3(Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
@@ -345,7 +345,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM4(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM4));
                                     break;
                                 case (int)DataStore.SerialMode.f10_MACSA_Laser:
-                                    TransferSerialCOM4(Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
+                                    TransferSerialCOM4(CurrentMACSACOM4 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case (int)DataStore.SerialMode.f11_Markoprint:
                                     TransferSerialCOM4(Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
@@ -463,7 +463,7 @@ namespace TALDARIA.Forms
                                                     EthernetServerSendMessage(Client, Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                                     break;
                                                 case (int)DataStore.EthernetMode.f10_MACSA_Laser:
-                                                    EthernetServerSendMessage(Client, Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
+                                                    EthernetServerSendMessage(Client, CurrentMACSAEthernet = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                                     break;
                                                 case (int)DataStore.EthernetMode.f11_Markoprint:
                                                     EthernetServerSendMessage(Client, Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));
@@ -564,7 +564,7 @@ namespace TALDARIA.Forms
                                             EthernetWeightData(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                             break;
                                         case (int)DataStore.EthernetMode.f10_MACSA_Laser:
-                                            EthernetWeightData(Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
+                                            EthernetWeightData(CurrentMACSAEthernet = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                             break;
                                         case (int)DataStore.EthernetMode.f11_Markoprint:
                                             EthernetWeightData(Transfer_11_Markoprint(CurrentWeightData, CurrentProductItem));

@@ -53,6 +53,22 @@ namespace TALDARIA.Tests.Harness
         }
 
         /// <summary>
+        /// Starts the program once to write its settings files, applies settings to system.cfg and
+        /// system2.cfg, and starts it again with the given peers.
+        /// </summary>
+        public Panel StartWith(Action<FormMain> settings, Peer com1 = null, Peer com3 = null, Peer com4 = null)
+        {
+            Start();
+            Ui.Run(() =>
+            {
+                settings(Main);
+                Main.SaveSystemConfigurationFile1(Main.SystemConfig1);
+                Main.SaveSystemConfigurationFile2(Main.SystemConfig2);
+            });
+            return Restart(com1, com3, com4);
+        }
+
+        /// <summary>
         /// Starts the program with the board answering it, and waits for the start-up handshake to
         /// end with the product shown.
         /// </summary>
@@ -99,6 +115,11 @@ namespace TALDARIA.Tests.Harness
                 }
                 Main.smartTCPMultiServer.Stop();
                 Main.EthernetClientDisconnect();
+            });
+            // The Ethernet client's thread reports its end on the form: it must still be there.
+            System.Threading.Thread.Sleep(300);
+            Ui.Run(() =>
+            {
                 foreach (Form form in new Form[] { Main.ChildFormMainDisplay, Main.ChildFormMenu, Main })
                 {
                     if (form != null) { form.Close(); form.Dispose(); }

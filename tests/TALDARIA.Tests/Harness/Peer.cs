@@ -32,6 +32,16 @@ namespace TALDARIA.Tests.Harness
             StartReading();
         }
 
+        /// <summary>A port of this machine that nothing listens on.</summary>
+        public static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
         public int Port { get { return ((IPEndPoint)m_Listener.LocalEndpoint).Port; } }
 
         public string Endpoint { get { return "127.0.0.1:" + Port; } }
@@ -42,8 +52,11 @@ namespace TALDARIA.Tests.Harness
         {
             try
             {
+                // The panel opens a port again when it changes its settings: the line is the
+                // newest connection.
                 m_Client = m_Listener.EndAcceptTcpClient(result);
                 StartReading();
+                m_Listener.BeginAcceptTcpClient(Accepted, null);
             }
             catch (Exception)
             {
@@ -52,12 +65,13 @@ namespace TALDARIA.Tests.Harness
 
         private void StartReading()
         {
+            TcpClient client = m_Client;
             Thread reader = new Thread(() =>
             {
                 byte[] buffer = new byte[4096];
                 try
                 {
-                    NetworkStream stream = m_Client.GetStream();
+                    NetworkStream stream = client.GetStream();
                     int n;
                     while ((n = stream.Read(buffer, 0, buffer.Length)) > 0)
                     {
