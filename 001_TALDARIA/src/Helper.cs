@@ -423,5 +423,22 @@ namespace TALDARIA
             }
             return ret;
         }
+
+        /// <summary>
+        /// Shows a setting on an On/Off toggle button: down with "On", or up with "Off".
+        /// </summary>
+        public static void SetToggle(SmartX.SmartButton button, bool value)
+        {
+            if (value)
+            {
+                button.ButtonDown();
+                button.Text = "On";
+            }
+            else
+            {
+                button.ButtonUp();
+                button.Text = "Off";
+            }
+        }
     }
 }

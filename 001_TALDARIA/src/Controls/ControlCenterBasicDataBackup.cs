@@ -73,16 +73,7 @@ namespace TALDARIA.Controls
         {
             SystemConfigurationItem1 config = this.ParentForm.ParentForm.SystemConfig1;
 
-            if (config.IsDataBackup)
-            {
-                this.buttonIsDataBackup.ButtonDown();
-                this.buttonIsDataBackup.Text = "On";
-            }
-            else
-            {
-                this.buttonIsDataBackup.ButtonUp();
-                this.buttonIsDataBackup.Text = "Off";
-            }
+            Helper.SetToggle(this.buttonIsDataBackup, config.IsDataBackup);
             this.labelUsbID.Text = config.UsbID.ToString();
 
             this.comboBoxDatabackupFormat.SelectedIndexChanged -= new EventHandler(this.comboBoxDatabackupFormat_SelectedIndexChanged);

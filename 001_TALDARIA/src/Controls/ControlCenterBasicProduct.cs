@@ -129,16 +129,7 @@ namespace TALDARIA.Controls
 
             this.labelTitleRandomGroup.Visible = this.IsRandomModeProduct;
             this.buttonRandomGroup.Visible = this.IsRandomModeProduct;
-            if (this.RandomGroupUsing)
-            {
-                this.buttonRandomGroup.ButtonDown();
-                this.buttonRandomGroup.Text = "On";
-            }
-            else
-            {
-                this.buttonRandomGroup.ButtonUp();
-                this.buttonRandomGroup.Text = "Off";
-            }
+            Helper.SetToggle(this.buttonRandomGroup, this.RandomGroupUsing);
         }
 
         /// <summary>

@@ -72,20 +72,6 @@ namespace TALDARIA.Controls
             }
         }
 
-        private static void SetToggle(SmartButton button, bool value)
-        {
-            if (value)
-            {
-                button.ButtonDown();
-                button.Text = "On";
-            }
-            else
-            {
-                button.ButtonUp();
-                button.Text = "Off";
-            }
-        }
-
         private void UpdateDisplay()
         {
             SystemConfigurationItem2 config = this.ParentForm.ParentForm.SystemConfig2;
@@ -99,14 +85,14 @@ namespace TALDARIA.Controls
 
             this.labelCountingOutput1Number.Text = config.CountingOutput1Number.ToString();
             this.labelCountingOutput2Number.Text = config.CountingOutput2Number.ToString();
-            SetToggle(this.buttonIsCountingOutput1Continuous, config.IsCountingOutput1Continuous);
-            SetToggle(this.buttonIsCountingOutput1ConveyorStop, config.IsCountingOutput1ConveyorStop);
-            SetToggle(this.buttonIsCountingOutput1BuzzerOn, config.IsCountingOutput1BuzzerOn);
-            SetToggle(this.buttonIsCountingOutput1ExternalOutput, config.IsCountingOutput1ExternalOutput);
-            SetToggle(this.buttonIsCountingOutput2Continuous, config.IsCountingOutput2Continuous);
-            SetToggle(this.buttonIsCountingOutput2ConveyorStop, config.IsCountingOutput2ConveyorStop);
-            SetToggle(this.buttonIsCountingOutput2BuzzerOn, config.IsCountingOutput2BuzzerOn);
-            SetToggle(this.buttonIsCountingOutput2ExternalOutput, config.IsCountingOutput2ExternalOutput);
+            Helper.SetToggle(this.buttonIsCountingOutput1Continuous, config.IsCountingOutput1Continuous);
+            Helper.SetToggle(this.buttonIsCountingOutput1ConveyorStop, config.IsCountingOutput1ConveyorStop);
+            Helper.SetToggle(this.buttonIsCountingOutput1BuzzerOn, config.IsCountingOutput1BuzzerOn);
+            Helper.SetToggle(this.buttonIsCountingOutput1ExternalOutput, config.IsCountingOutput1ExternalOutput);
+            Helper.SetToggle(this.buttonIsCountingOutput2Continuous, config.IsCountingOutput2Continuous);
+            Helper.SetToggle(this.buttonIsCountingOutput2ConveyorStop, config.IsCountingOutput2ConveyorStop);
+            Helper.SetToggle(this.buttonIsCountingOutput2BuzzerOn, config.IsCountingOutput2BuzzerOn);
+            Helper.SetToggle(this.buttonIsCountingOutput2ExternalOutput, config.IsCountingOutput2ExternalOutput);
         }
 
         /// <summary>

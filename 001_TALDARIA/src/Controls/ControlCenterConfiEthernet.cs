@@ -161,16 +161,7 @@ namespace TALDARIA.Controls
             this.textBoxEthernetAddress.Text = config.EthernetAddress;
             this.labelEthernetPort.Text = config.EthernetPort.ToString();
             this.labelModbusTCPStartAddress.Text = config.ModbusTCPStartAddress.ToString();
-            if (config.IsDisconnectDetection)
-            {
-                this.buttonIsDisconnectDetection.ButtonDown();
-                this.buttonIsDisconnectDetection.Text = "On";
-            }
-            else
-            {
-                this.buttonIsDisconnectDetection.ButtonUp();
-                this.buttonIsDisconnectDetection.Text = "Off";
-            }
+            Helper.SetToggle(this.buttonIsDisconnectDetection, config.IsDisconnectDetection);
             this.labelDeviceIP.Text = this.ParentForm.ParentForm.smartConfigs.IPSettings.DeviceIP;
             this.DisplayLabelLocalPort(!this.ParentForm.ParentForm.smartTCPMultiServer.IsStart);
 

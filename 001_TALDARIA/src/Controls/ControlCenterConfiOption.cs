@@ -61,16 +61,7 @@ namespace TALDARIA.Controls
             this.labelOPT1SamplingCount.Text = item.OPT1SamplingCount;
             this.labelOPT1DelayCount.Text = item.OPT1DelayCount;
             this.labelOPT1PulseWidth.Text = item.OPT1PulseWidth;
-            if (item.OPT1IsWeightSetting == "1")
-            {
-                this.buttonOPT1IsWeightSetting.ButtonDown();
-                this.buttonOPT1IsWeightSetting.Text = "On";
-            }
-            else
-            {
-                this.buttonOPT1IsWeightSetting.ButtonUp();
-                this.buttonOPT1IsWeightSetting.Text = "Off";
-            }
+            Helper.SetToggle(this.buttonOPT1IsWeightSetting, item.OPT1IsWeightSetting == "1");
             this.labelOPT1OverRange.Text = Helper.StringToDecimalPlaces(item.OPT1OverRange, decimalPlaces);
             this.labelOPT1UnderRange.Text = Helper.StringToDecimalPlaces(item.OPT1UnderRange, decimalPlaces);
             this.labelOPT1Port.Text = item.OPT1Port;

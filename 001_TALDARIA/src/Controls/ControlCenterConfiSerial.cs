@@ -179,20 +179,6 @@ namespace TALDARIA.Controls
             this.labelReceive.Text = value;
         }
 
-        private static void SetToggle(SmartButton button, bool value)
-        {
-            if (value)
-            {
-                button.ButtonDown();
-                button.Text = "On";
-            }
-            else
-            {
-                button.ButtonUp();
-                button.Text = "Off";
-            }
-        }
-
         /// <summary>
         /// The settings of the shown port; the options of other modes are hidden.
         /// </summary>
@@ -215,10 +201,10 @@ namespace TALDARIA.Controls
             this.textBoxUserDefine.Text = (string)this.Config1("UserDefineCOM{0}");
 
             this.labelHitachiRoomNumber.Text = this.Config2("HitachiRoomNumberCOM{0}").ToString();
-            SetToggle(this.buttonIsHitachiBlankToNone, (bool)this.Config2("IsHitachiBlankToNoneCOM{0}"));
+            Helper.SetToggle(this.buttonIsHitachiBlankToNone, (bool)this.Config2("IsHitachiBlankToNoneCOM{0}"));
             this.labelMarkoprintLineNumber.Text = this.Config2("MarkoprintLineNumberCOM{0}").ToString();
-            SetToggle(this.buttonIsMarkoprintDatePrint, (bool)this.Config2("IsMarkoprintDatePrintCOM{0}"));
-            SetToggle(this.buttonIsMarkoprintTodaytDatePrint, (bool)this.Config2("IsMarkoprintTodaytDatePrintCOM{0}"));
+            Helper.SetToggle(this.buttonIsMarkoprintDatePrint, (bool)this.Config2("IsMarkoprintDatePrintCOM{0}"));
+            Helper.SetToggle(this.buttonIsMarkoprintTodaytDatePrint, (bool)this.Config2("IsMarkoprintTodaytDatePrintCOM{0}"));
             this.textBoxMarkoprintDateSetting.Text = (string)this.Config2("MarkoprintDateSettingCOM{0}");
             this.labelModbusRTUSlaveID.Text = this.Config2("ModbusRTUSlaveIDCOM{0}").ToString();
             this.labelModbusRTUStartAddress.Text = this.Config2("ModbusRTUStartAddressCOM{0}").ToString();

@@ -89,16 +89,7 @@ namespace TALDARIA.Controls
             this.labelStopWeighing.Text = item.StopWeighing;
             this.labelInitialDrive.Text = item.InitialDrive;
             this.labelEquipmentType.Text = item.EquipmentType;
-            if (this.ParentForm.ParentForm.IsErrorLogOpen)
-            {
-                this.buttonCheckLog.ButtonDown();
-                this.buttonCheckLog.Text = "On";
-            }
-            else
-            {
-                this.buttonCheckLog.ButtonUp();
-                this.buttonCheckLog.Text = "Off";
-            }
+            Helper.SetToggle(this.buttonCheckLog, this.ParentForm.ParentForm.IsErrorLogOpen);
             for (int i = 2; i <= 8; i++)
             {
                 this.Controls["labelPI" + i].Text = typeof(SystemParameter1).GetProperty("PI" + i).GetValue(item, null).ToString();
