@@ -425,6 +425,7 @@ namespace SmartX
 
         private readonly List<Form> m_Children = new List<Form>();
         private Image m_Image;
+        private Form m_MainForm;
 
         public SmartForm()
         {
@@ -434,7 +435,12 @@ namespace SmartX
         public bool CenterLocation { get; set; }
         public LCDDIRECTIONS LCDDirection { get; set; }
         public LCDRESOLUTION LCDSize { get; set; }
-        public Form MainForm { get; set; }
+        /// <summary>The program's window; it is laid on the panel's screen at its origin.</summary>
+        public Form MainForm
+        {
+            get { return m_MainForm; }
+            set { m_MainForm = value; if (value != null) { value.Location = Point.Empty; } }
+        }
         public RUNMODE Mode { get; set; }
         public OnOff MouseCursor { get; set; }
         public int SpecialFunctionClickPointSize { get; set; }
@@ -471,6 +477,16 @@ namespace SmartX
         {
             e.Graphics.Clear(BackColor);
             SmartDraw.Image(e.Graphics, m_Image, ClientRectangle);
+        }
+
+        // The form is the background the screens are drawn on: it stays behind its siblings, also
+        // behind those its parent gets after it.
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent == null) { return; }
+            SendToBack();
+            Parent.ControlAdded += (sender, args) => { if (args.Control != this) { SendToBack(); } };
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using TALDARIA.Tests.Harness;
 using Panel = TALDARIA.Tests.Harness.Panel;
@@ -24,7 +25,7 @@ namespace TALDARIA.Tests
         };
 
         [Fact]
-        public void TheMenuButtonOpensTheMenuAndEachBarButtonBringsItsPageToFront()
+        public void TheMenuButtonOpensTheMenuAndEachBarButtonIsOnTopAndBringsItsPageToFront()
         {
             using (Panel panel = new Panel().Start())
             {
@@ -38,6 +39,9 @@ namespace TALDARIA.Tests
                         Ui.Click(Ui.Get<Control>(panel.Main.ChildFormMenu, bar[0]));
                         Control bottom = Ui.Get<Control>(panel.Main.ChildFormMenu, bar[1]);
                         Assert.True(bottom.Visible, bar[1]);
+                        Control first = Ui.Get<Control>(bottom, bar[2].Split(':')[0]);
+                        Point inFirst = new Point(bottom.Left + first.Left + first.Width / 2, bottom.Top + first.Top + first.Height / 2);
+                        Assert.Same(bottom, panel.Main.ChildFormMenu.GetChildAtPoint(inFirst, GetChildAtPointSkip.Invisible));
                         for (int i = 2; i < bar.Length; i++)
                         {
                             string[] pair = bar[i].Split(':');
