@@ -14,6 +14,9 @@ namespace TALDARIA {
             {
                 // Application.Run blocks until the main form closes, so the catch below sees any
                 // exception that escapes the message loop or the form's constructor.
+                // Windows Forms hands an exception raised in an event handler (OnLoad among them) to
+                // Application.ThreadException; thrown on from there, it reaches the catch below.
+                Application.ThreadException += (sender, e) => { throw new Exception(e.Exception.Message, e.Exception); };
                 Application.Run(new FormMain());
             }
             catch (Exception e)

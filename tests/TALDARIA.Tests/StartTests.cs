@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using TALDARIA.Tests.Harness;
 using Xunit;
@@ -29,6 +31,35 @@ namespace TALDARIA.Tests
                 panel.Restart();
 
                 Assert.Equal(42, Ui.Run(() => panel.Main.SystemConfig1.UsbID));
+            }
+        }
+
+        [Fact]
+        public void AStartWithAConfiguredPortMissingWritesTheExceptionFile()
+        {
+            using (Panel panel = new Panel().Start())
+            {
+                Ui.Run(() =>
+                {
+                    panel.Main.SystemConfig1.SerialCOM1Mode = 1;
+                    panel.Main.SaveSystemConfigurationFile1(panel.Main.SystemConfig1);
+                });
+                panel.Stop();
+
+                // The built program, as a process of its own, with no device on COM1.
+                ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TALDARIA.exe") + "\"");
+                start.WorkingDirectory = panel.Folder;
+                start.UseShellExecute = false;
+                start.EnvironmentVariables.Remove("SMARTX_COM1");
+                using (Process program = Process.Start(start))
+                {
+                    try
+                    {
+                        Ui.WaitUntil(() => Array.Exists(Directory.GetFiles(panel.Folder, "*_Exception.txt"), file => File.ReadAllText(file).Contains("COM1")),
+                            "the exception file", 30000);
+                    }
+                    finally { if (!program.HasExited) { program.Kill(); } }
+                }
             }
         }
     }
