@@ -20,6 +20,8 @@ namespace TALDARIA.Tests
                 {
                     Ui.Get<TextBox>(page, "textBoxName").Text = "Sugar";
                     Ui.Call(page, "textBoxName_Leave", page, System.EventArgs.Empty);
+                    // A lot typed, then a limit tapped: the label takes no focus, so the box is never left.
+                    Ui.Get<TextBox>(page, "textBoxLotNo").Text = "L-7";
                 });
                 Ui.Modal<DialogFormNumKeyPad>(() => Ui.Click(Ui.Get<Control>(page, "labelOverRange")), keypad => Ui.Keys(keypad, "35"));
                 // 9033: Under, Pass, Over and Tare, seven digits each.
@@ -33,6 +35,7 @@ namespace TALDARIA.Tests
 
                 panel.Restart();
                 Assert.Equal("Sugar", Ui.Run(() => panel.Main.CurrentProductItem.Name));
+                Assert.Equal("L-7", Ui.Run(() => panel.Main.CurrentProductItem.LotNo));
                 Assert.Equal("3500", Ui.Run(() => panel.Main.CurrentProductItem.OverRange));
             }
         }

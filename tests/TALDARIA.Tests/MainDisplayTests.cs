@@ -79,6 +79,7 @@ namespace TALDARIA.Tests
                 panel.Board.WaitForFrame("Cbe00");
                 Assert.Equal(0, Ui.Run(() => panel.Main.CurrentWeightData.TotalCount));
                 Assert.Equal("0", Text(panel.Main.ChildFormMainDisplay.MainDisplayStopDataStatistics, "labelPassCount"));
+                Assert.StartsWith("Under 0   Pass 0   Over 0", Text(panel.Main.ChildFormMainDisplay.MainDisplayWeightBigScreen, "labelCount"));
             }
         }
 

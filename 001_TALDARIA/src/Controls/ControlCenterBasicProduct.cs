@@ -157,6 +157,7 @@ namespace TALDARIA.Controls
         /// </summary>
         private void SetRange(string range, string text, double value)
         {
+            this.SaveTypedText();
             int decimalPlaces = this.ParentForm.ParentForm.SystemConfig1.DecimalPlaces;
             ProductItem item = this.EditedProduct;
             double under = Helper.StringToWeight(item.UnderRange, decimalPlaces);
@@ -187,8 +188,19 @@ namespace TALDARIA.Controls
             this.UpdateDisplay();
         }
 
+        /// <summary>
+        /// Saves a name or lot typed in its box: a tap on a label takes no focus, so it does not
+        /// end the typing before the box is shown again.
+        /// </summary>
+        private void SaveTypedText()
+        {
+            this.textBoxName_Leave(this, EventArgs.Empty);
+            this.textBoxLotNo_Leave(this, EventArgs.Empty);
+        }
+
         private void SelectProduct(int productNumber)
         {
+            this.SaveTypedText();
             this.m_ProductNumber = productNumber;
             this.UpdateDisplay();
         }

@@ -25,7 +25,7 @@ namespace TALDARIA.Controls
             this.Controls["labelWeight"].Font = new Font("Arial", 40F, FontStyle.Bold);
             this.Controls["labelWeight"].Bounds = new Rectangle(10, 28, 440, 64);
             this.Controls["labelUnit"].Location = new Point(455, 50);
-            this.Controls["labelJudgment"].Bounds = new Rectangle(540, 28, 160, 36);
+            this.Controls["labelJudgment"].Bounds = new Rectangle(540, 4, 160, 60);
             this.Controls["labelEquipmentStatus"].Bounds = new Rectangle(540, 66, 160, 26);
             this.Controls["labelNET"].Bounds = new Rectangle(455, 28, 70, 22);
             this.Controls["labelCount"].Location = new Point(10, 94);

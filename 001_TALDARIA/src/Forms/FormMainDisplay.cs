@@ -286,6 +286,12 @@ namespace TALDARIA.Forms
 
             this.ThreadDelegate = new ThreadStart(this.ClientConnectCheck);
 
+            // The clock runs once a second while this screen shows.
+            System.Windows.Forms.Timer timerTime = new System.Windows.Forms.Timer(this.components);
+            timerTime.Interval = 1000;
+            timerTime.Tick += (sender, e) => { if (this.Visible) this.UpdateTimeDisplay(); };
+            timerTime.Enabled = true;
+
             this.buttonPrint.Visible = this.ParentForm.SystemConfig1.IsPrinterEnable;
             if (this.ParentForm.SystemConfig1.IsPrintPerProductEnable)
                 this.buttonPrint.ButtonDown();
@@ -473,6 +479,10 @@ namespace TALDARIA.Forms
                 this.MainDisplayStartList.Clear();
             if (this.MainDisplayStopDataStatistics != null)
                 this.MainDisplayStopDataStatistics.Clear();
+            if (this.MainDisplayWeightBigScreen != null)
+                this.MainDisplayWeightBigScreen.UpdateCurrentProductDisplay(this.ParentForm.CurrentSystemStatus.Equipment, this.ParentForm.CurrentProductItem, this.ParentForm.CurrentWeightData);
+            if (this.MainDisplayWeightSmall != null)
+                this.MainDisplayWeightSmall.UpdateCurrentProductDisplay(this.ParentForm.CurrentSystemStatus.Equipment, this.ParentForm.CurrentProductItem, this.ParentForm.CurrentWeightData);
             this.ParentForm.ClearAlarm(AlarmType.SystemAlarm);
         }
         /// <summary>
