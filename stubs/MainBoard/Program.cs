@@ -15,6 +15,15 @@
 //     also sets the product number read back at 2001.
 //   - A read "Pr000<ID>0000<AAAA>" is answered "PR000<ID><LLLL><AAAA><data>" with the data last
 //     written to the address, else the value of the values file (values.txt beside the program).
+//     Four reads are also answered with the block the panel parses under another address, on the
+//     read's lane, built from what the panel last wrote (zeros where nothing is known):
+//       3002 -> 5057: the balance weight (7) written at 3002;
+//       4907 -> 5302: auto zero on (4), plus range (7), minus range (7), variate (4), written at
+//               4041 to 4044 or at the start of 9044;
+//       9516 -> 6730: version major, minor, build, frequency, RPM (values file), direction and
+//               attenuator (written to that lane at 6764 and 6706), operation mode (values file),
+//               4 characters each;
+//       9517 -> 6790: fault, hall sensor, motor stop (values file), 4 characters each.
 //   - A command "Cxxxx<ID>" whose confirmation the panel waits for is confirmed: Cbs CBS, Cbt CBT,
 //     Cbi CBI, Cbz CBZ, Cbe CBE.
 //   - Each line of standard input (or of the --input file) is sent as a frame body with its
@@ -179,7 +188,16 @@ namespace MainBoard
                 lock (m_Values)
                 {
                     m_Values[address] = data;
+                    m_Values[id + address] = data;
                     if (address == "9033" && data.Length >= 4) { m_Values["2001"] = data.Substring(data.Length - 4); }
+                    // 9044 begins with the auto-zero values that 4041 to 4044 write one by one.
+                    if (address == "9044" && data.Length >= 22)
+                    {
+                        m_Values["4041"] = data.Substring(0, 4);
+                        m_Values["4042"] = data.Substring(4, 7);
+                        m_Values["4043"] = data.Substring(11, 7);
+                        m_Values["4044"] = data.Substring(18, 4);
+                    }
                 }
                 replies.Add(string.Format("PW000{0}0001{1}1", id, address));
             }
@@ -192,7 +210,18 @@ namespace MainBoard
                 {
                     if (m_Values.TryGetValue(address, out data))
                     {
-                        replies.Add(string.Format("PR000{0}{1:D4}{2}{3}", id, data.Length, address, data));
+                        replies.Add(Read(id, address, data));
+                    }
+                    // The blocks the panel reads at one address and parses under another.
+                    switch (address)
+                    {
+                        case "3002": replies.Add(Read(id, "5057", Field("3002", 7))); break;
+                        case "4907": replies.Add(Read(id, "5302", Field("4041", 4) + Field("4042", 7) + Field("4043", 7) + Field("4044", 4))); break;
+                        case "9516":
+                            replies.Add(Read(id, "6730", Field("6730", 4) + Field("6731", 4) + Field("6732", 4) + Field("6733", 4) + Field("6734", 4)
+                                + Field(id + "6764", 4) + Field(id + "6706", 4) + Field("6765", 4)));
+                            break;
+                        case "9517": replies.Add(Read(id, "6790", Field("6790", 4) + Field("6791", 4) + Field("6792", 4))); break;
                     }
                 }
             }
@@ -202,6 +231,18 @@ namespace MainBoard
                 if (code == "CBS" || code == "CBT" || code == "CBI" || code == "CBZ" || code == "CBE") { replies.Add(code + "000"); }
             }
             return replies;
+        }
+
+        private static string Read(string id, string address, string data)
+        {
+            return string.Format("PR000{0}{1:D4}{2}{3}", id, data.Length, address, data);
+        }
+
+        /// <summary>The data of an address (or of a lane's address) in a field of the width, zeros where none is known.</summary>
+        private string Field(string key, int width)
+        {
+            string data;
+            return m_Values.TryGetValue(key, out data) ? data.PadLeft(width, '0') : new string('0', width);
         }
     }
 }

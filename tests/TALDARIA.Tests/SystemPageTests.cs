@@ -98,36 +98,56 @@ namespace TALDARIA.Tests
         }
 
         [Fact]
-        public void AutoZeroIsSavedAndSent()
+        public void AutoZeroIsSavedAndSentAndTheBoardsValuesShowAfterARestart()
         {
-            using (Panel panel = new Panel().Start())
+            using (Panel panel = new Panel().Boot())
             {
                 panel.Open("buttonSystem", "buttonAutoZero");
                 Ui.Run(() => Ui.Click(Ui.Get<Control>(panel.Main.ChildFormMenu.CenterSystemAutoZero, "buttonIsAutoZeroUsing")));
                 panel.Board.WaitForWrite("4041", 0, "0001");
+                Key(panel, panel.Main.ChildFormMenu.CenterSystemAutoZero, "labelPlusRange", "2.5");
+                panel.Board.WaitForWrite("4042", 0, "0000250");
 
-                panel.Restart();
+                // The same board: the page asks it (4907) and shows its auto-zero block (5302).
+                panel.Stop();
+                panel.Boot();
                 Assert.True(Ui.Run(() => panel.Main.CurrentSystemParameter4.LCDAutoZeroIsAutoZeroUsing));
+                panel.Open("buttonSystem", "buttonAutoZero");
+                var page = panel.Main.ChildFormMenu.CenterSystemAutoZero;
+                Ui.WaitUntil(() => Ui.Get<Control>(page, "labelPlusRange").Text == "2.50", "the board's plus range");
+                Assert.Equal(SmartX.SmartButton.BUTSTATUS.DOWN, Ui.Run(() => Ui.Get<SmartX.SmartButton>(page, "buttonIsAutoZeroUsing").ButtonStatus));
             }
         }
 
         [Fact]
-        public void BLDCMotorSettingsGoToTheMotorsIDAndItsReplyIsShown()
+        public void BLDCMotorSettingsGoToTheMotorsIDAndTheBoardsStatusIsShownAndPolled()
         {
-            using (Panel panel = new Panel().Start())
+            using (Panel panel = new Panel().Boot())
             {
+                // Motor A as the board's values give it: version 1.2.3, 60 Hz, 1200 rpm, MCU, a fault signal.
+                foreach (string value in new[] { "6730=0001", "6731=0002", "6732=0003", "6733=0060", "6734=1200", "6765=0001", "6790=0001" })
+                {
+                    panel.Board.Values[value.Substring(0, 4)] = value.Substring(5);
+                }
                 panel.Open("buttonSystem", "buttonBLDCMotorSetting");
                 var page = panel.Main.ChildFormMenu.CenterSystemBLDCMotorSetting;
-                panel.Board.WaitForFrame("Pr000A0000" + "9516");
+                Ui.WaitUntil(() => Ui.Get<Control>(page, "labelMotorRPM").Text == "1200", "the motor's rpm");
+                Assert.Equal("MCU", Ui.Run(() => Ui.Get<Control>(page, "labelSelectOperMode").Text));
+                Assert.Contains("Detect Fault Signal", Ui.Run(() => Ui.Get<System.Collections.Generic.List<string>>(Ui.Get<SmartX.SmartListBox>(page, "listBoxAlarm1"), "m_Items").ToArray()));
 
                 Key(panel, page, "labelMotorID", "1");
                 panel.Board.WaitForFrame("Pw000A0140" + "9041" + "0003");
+                // The direction written to motor A comes back in its status block.
+                Ui.Run(() => Ui.Click(Ui.Get<Control>(page, "buttonMotorDirectionWrite")));
+                Ui.WaitUntil(() => Ui.Get<Control>(page, "labelMotorDirectionRead").Text == "CW", "the direction");
 
-                // Motor A's state: version 1.2.3, 60 Hz, 1200 rpm, CW, 100 rpm after the attenuator, MCU.
-                panel.Board.SendParameter("PR0", "6730", "00010002000300601200000101000001", "A");
-                Ui.WaitUntil(() => Ui.Get<Control>(page, "labelMotorRPM").Text == "1200", "the motor's rpm");
-                Assert.Equal("CW", Ui.Run(() => Ui.Get<Control>(page, "labelMotorDirectionRead").Text));
-                Assert.Equal("MCU", Ui.Run(() => Ui.Get<Control>(page, "labelSelectOperMode").Text));
+                // The RPM is polled while the page shows, and no longer after Home.
+                panel.Board.WaitForFrame("Pr000A0000" + "6734");
+                Ui.Run(() => Ui.Click(Ui.Get<Control>(panel.Main.ChildFormMenu, "buttonMain")));
+                System.Threading.Thread.Sleep(500);
+                int polls = panel.Board.Frames.FindAll(f => f.StartsWith("Pr000A0000" + "6734")).Count;
+                System.Threading.Thread.Sleep(1000);
+                Assert.Equal(polls, panel.Board.Frames.FindAll(f => f.StartsWith("Pr000A0000" + "6734")).Count);
             }
         }
     }

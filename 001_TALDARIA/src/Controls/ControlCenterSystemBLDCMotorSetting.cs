@@ -1470,6 +1470,7 @@ namespace TALDARIA.Controls
 
             // Shows the values already held in items for motor 1.
             DisplayParameter(MotorIndex, items);
+            timer.Start();
         }
 
         #endregion
@@ -1746,7 +1747,12 @@ namespace TALDARIA.Controls
         private void timer_Tick(object sender, EventArgs e)
         {
             // Runs every 200 ms (the Interval set in InitializeComponent) and asks only for the
-            // RPM of the selected motor.
+            // RPM of the selected motor. It stops once another page or the main screen shows.
+            if (ParentForm.ParentForm.CurrentSystemStatus.CurrentDisplay != DataStore.DisplayStore.SystemBLDCMotorSetting)
+            {
+                timer.Stop();
+                return;
+            }
             ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Read, CommID, CommunicationAddress.BLDCMotorRPM, "");
         }
 
