@@ -98,23 +98,6 @@ namespace TALDARIA
             //설정값이 다른 경우 LblETCNG 표시값을 빨강으로 표시
             if (int.Parse(ParentForm.ParentForm.CurrentSystemParameter1.SorterEtcNg) != int.Parse(item.ETCNG))
                 labelETCNG.ForeColor = Color.Red;
-
-            // These pin checks also run in the 9520 comparison. Here they parse the pin fields of
-            // the 9518 item, so an empty or non-numeric pin field in that item throws a
-            // FormatException at this point.
-            if (ParentForm.ParentForm.CurrentSystemParameter1.PI6 != int.Parse(item.PI6))
-                labelPIN6.ForeColor = Color.Red;
-            if (ParentForm.ParentForm.CurrentSystemParameter1.PI5 != int.Parse(item.PI5))
-                labelPIN5.ForeColor = Color.Red;
-            if (ParentForm.ParentForm.CurrentSystemParameter1.PI4 != int.Parse(item.PI4))
-                labelPIN4.ForeColor = Color.Red;
-            if (ParentForm.ParentForm.CurrentSystemParameter1.PI3 != int.Parse(item.PI3))
-                labelPIN3.ForeColor = Color.Red;
-            // The stored PI2 setting is paired with the board's PhotoB field, not with a field
-            // named PI2.
-            if (ParentForm.ParentForm.CurrentSystemParameter1.PI2 != int.Parse(item.PhotoB))
-                labelPhotoB.ForeColor = Color.Red;
-
         }
 
         /// <summary>
@@ -429,7 +412,7 @@ namespace TALDARIA
             labelPIN3.Text = ExternalInput(int.Parse(item.PI3));
             labelPhotoB.Text = ExternalInput(int.Parse(item.PhotoB));
 
-            // The pin comparison is repeated here because the pin labels are filled only by this
+            // The pins are compared only here, because the pin labels are filled only by this
             // update.
             CheckCompareBoardLCD9520Value(item);
         }

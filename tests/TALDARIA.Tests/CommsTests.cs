@@ -66,7 +66,7 @@ namespace TALDARIA.Tests
         }
 
         [Fact]
-        public void TheMACSAFrameIsSentAgainOnTheFirstNAKAndTheSecondIsReported()
+        public void EachMACSAFrameIsSentAgainOnItsFirstNAKAndTheSecondIsReported()
         {
             using (Peer laser = new Peer())
             using (Panel panel = new Panel().StartWith(main => main.SystemConfig1.SerialCOM1Mode = 10, com1: laser))
@@ -79,9 +79,23 @@ namespace TALDARIA.Tests
                 laser.Send("\u0002ab\u0015cdT\u0003");
                 Assert.Equal(frame, ReadReply(laser, 28).Skip(14).ToArray());
 
+                // A later frame starts with its resend unused.
+                panel.Board.SendStatus("SR0", "sp0000210012345", "A", "2", "1");
+                frame = ReadReply(laser, 42).Skip(28).ToArray();
+                laser.Send("\u0002ab\u0015cdT\u0003");
+                // Message 24 here would mean the resend was taken as used: answered, it fails the test.
+                Ui.WaitUntil(() => laser.Received.Length >= 56 || Ui.FindOpen<DialogFormMessage>() != null, "the resend");
+                Ui.Run(() =>
+                {
+                    DialogFormMessage early = Ui.FindOpen<DialogFormMessage>();
+                    if (early != null) { Ui.Click(Ui.Get<System.Windows.Forms.Control>(early, "buttonOK")); }
+                    Assert.Null(early);
+                });
+                Assert.Equal(frame, ReadReply(laser, 56).Skip(42).ToArray());
+
                 laser.Send("\u0002ab\u0015cdT\u0003");
                 Ui.Answer<DialogFormMessage>(message => Ui.Click(Ui.Get<System.Windows.Forms.Control>(message, "buttonOK")));
-                Assert.Equal(28, laser.Received.Length);
+                Assert.Equal(56, laser.Received.Length);
             }
         }
 
@@ -113,7 +127,7 @@ namespace TALDARIA.Tests
         }
 
         [Fact]
-        public void AnOPT2FrameSelectsAProductAndIsAnsweredAndAMalformedOneGetsTheErrorAnswer()
+        public void AnOPT2FrameSelectsAProductAndIsAnsweredOnItsPortAndAMalformedOneGetsTheErrorAnswer()
         {
             using (Peer host = new Peer())
             using (Panel panel = new Panel().StartWith(main => main.SystemConfig1.SerialCOM1Mode = 15, com1: host))
@@ -126,6 +140,19 @@ namespace TALDARIA.Tests
                 host.Clear();
                 host.Send("\x02S01X5\x03");
                 Assert.StartsWith("\u000211", host.WaitForText("\x03"));
+
+                // The same host on COM3 is answered from COM3's own request.
+                Ui.Run(() =>
+                {
+                    panel.Main.SystemConfig1.SerialCOM1Mode = 0;
+                    panel.Main.SystemConfig1.SerialCOM3Mode = 15;
+                    panel.Main.SaveSystemConfigurationFile1(panel.Main.SystemConfig1);
+                });
+                panel.Restart(com3: host);
+                host.Clear();
+                host.Send("\x02S0103\x03");
+                panel.Board.WaitForWrite("9033", ProductOffsetIn9033, "0003");
+                Assert.StartsWith("\u000201", host.WaitForText("\x03"));
             }
         }
 
@@ -209,6 +236,17 @@ namespace TALDARIA.Tests
                 master.Send(WithCrc(1, 5, 0, 0x22, 0, 6));
                 byte[] unknown = ReadReply(master, 5);
                 Assert.Equal(new byte[] { 1, 0x84, 1 }, unknown.Take(3).ToArray());
+
+                // Mode 16 (function 04 only) is opened at start as mode 22 is.
+                Ui.Run(() =>
+                {
+                    panel.Main.SystemConfig1.SerialCOM1Mode = 16;
+                    panel.Main.SaveSystemConfigurationFile1(panel.Main.SystemConfig1);
+                });
+                panel.Restart(com1: master);
+                master.Clear();
+                master.Send(WithCrc(1, 4, 0, 0x22, 0, 6));
+                Assert.Equal(new byte[] { 1, 4, 12 }, ReadReply(master, 17).Take(3).ToArray());
             }
         }
 

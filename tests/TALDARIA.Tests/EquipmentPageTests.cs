@@ -130,6 +130,14 @@ namespace TALDARIA.Tests
                         Assert.True(step.To.Parent.Controls.GetChildIndex(step.To) == 0, step.To.Name);
                     }
                 });
+
+                // Load on system info 2: a pin equal on board and panel (0 here) stays white.
+                panel.Board.Values["9518"] = new string('0', 98);
+                panel.Board.Values["9519"] = new string('0', 94);
+                panel.Board.Values["9520"] = new string('0', 96);
+                Ui.Run(() => Ui.Click(Ui.Get<Control>(menu.CenterInforSystem2, "buttonLoad")));
+                Ui.WaitUntil(() => Ui.Get<Control>(menu.CenterInforSystem2, "labelPIN3").Text == "None", "the board's pins");
+                Assert.Equal(System.Drawing.Color.White, Ui.Run(() => Ui.Get<Control>(menu.CenterInforSystem2, "labelPIN3").ForeColor));
             }
         }
 

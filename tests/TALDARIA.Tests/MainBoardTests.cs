@@ -118,23 +118,23 @@ namespace TALDARIA.Tests
                     panel.Main.ChildFormMainDisplay.DisplayRefresh(panel.Main.CurrentSystemStatus);
                 });
 
-                panel.Board.SendStatus("SR0", "sp0000200012345", "A", "3", "1");
+                panel.Board.SendStatus("SR0", "su0000095012345", "A", "3", "1");
                 panel.Board.WaitForFrame("Sr1310");
-                // SM0 adds the product number and the speed: product 1, Under, 9.50, 60 a minute.
-                panel.Board.SendStatus("SM0", "0001su0000095012345  60", "A", "4", "1");
+                // SM0 adds the product number and the speed: product 1, Pass, 20.50, 60 a minute.
+                panel.Board.SendStatus("SM0", "0001sp0000205012345  60", "A", "4", "1");
                 panel.Board.WaitForFrame("Sr1410");
                 Ui.WaitUntil(() => panel.Main.CurrentWeightData.TotalCount == 2, "two counted results");
                 Assert.Equal(1, Ui.Run(() => panel.Main.CurrentWeightData.PassCount));
                 Assert.Equal(1, Ui.Run(() => panel.Main.CurrentWeightData.UnderCount));
 
                 string log = File.ReadAllText(panel.File("SD Card\\DataBackup\\Communicationlog.txt"));
-                Assert.Contains("SR031A0015sp0000200012345", log);
+                Assert.Contains("SR031A0015su0000095012345", log);
 
                 string backup = File.ReadAllText(panel.File(string.Format("SD Card\\DataBackup\\{0:yyyyMMdd}_7_Product 1.csv", DateTime.Now)));
                 Assert.StartsWith("Date,Time,P_No,Name,Lot,UnderRange,PassRange,OverRange,TareRange,Weight,Grade", backup);
-                // The SR0 path backs up every result; the SM0 path skips Pass results.
-                Assert.Contains(",20.00,Pass", backup);
+                // Both paths back up every judged result, Pass included.
                 Assert.Contains(",9.50,Under", backup);
+                Assert.Contains(",20.50,Pass", backup);
             }
         }
 

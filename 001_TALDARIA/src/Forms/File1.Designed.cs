@@ -139,6 +139,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM1(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                     break;
                                 case 10:
+                                    IsMACSARetransmissionCOM1 = false;
                                     TransferSerialCOM1(CurrentMACSACOM1 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case 11:
@@ -254,6 +255,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM3(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM3));
                                     break;
                                 case 10:
+                                    IsMACSARetransmissionCOM3 = false;
                                     TransferSerialCOM3(CurrentMACSACOM3 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case 11:
@@ -359,6 +361,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM4(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM4));
                                     break;
                                 case 10:
+                                    IsMACSARetransmissionCOM4 = false;
                                     TransferSerialCOM4(CurrentMACSACOM4 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case 11:
@@ -481,6 +484,7 @@ namespace TALDARIA.Forms
                                                     EthernetServerSendMessage(clientsInfo, Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                                     break;
                                                 case 10:
+                                                    IsMACSARetransmissionEthernet = false;
                                                     EthernetServerSendMessage(clientsInfo, CurrentMACSAEthernet = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                                     break;
                                                 case 11:
@@ -605,6 +609,7 @@ namespace TALDARIA.Forms
                                                 EthernetWeightData(ClientSendDataString);
                                                 break;
                                             case 10:
+                                                IsMACSARetransmissionEthernet = false;
                                                 ClientSendDatabyteArray = CurrentMACSAEthernet = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem);
                                                 EthernetWeightData(ClientSendDatabyteArray);
                                                 break;

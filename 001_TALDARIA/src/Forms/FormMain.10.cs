@@ -409,15 +409,15 @@ namespace TALDARIA.Forms
             // one mode, so it gets at most one of the two messages.
             if (SystemConfig1.SerialCOM1Mode == 15)
             {
-                TransferSerialCOM1(ResponseFrameOPT2());
+                TransferSerialCOM1(ResponseFrameOPT2(CurrentOPT2COM1));
             }
             if (SystemConfig1.SerialCOM3Mode == 15)
             {
-                TransferSerialCOM3(ResponseFrameOPT2());
+                TransferSerialCOM3(ResponseFrameOPT2(CurrentOPT2COM3));
             }
             if (SystemConfig1.SerialCOM4Mode == 15)
             {
-                TransferSerialCOM4(ResponseFrameOPT2());
+                TransferSerialCOM4(ResponseFrameOPT2(CurrentOPT2COM4));
             }
         }
 

@@ -1121,7 +1121,7 @@ namespace TALDARIA.Forms
                         {
                             CurrentOPT2COM1.IsErrorReceivedData = true;
 
-                            TransferSerialCOM1(ResponseFrameOPT2());
+                            TransferSerialCOM1(ResponseFrameOPT2(CurrentOPT2COM1));
                             return;
                         }
 
@@ -1136,7 +1136,7 @@ namespace TALDARIA.Forms
                         {
                             CurrentOPT2COM1.IsErrorReceivedData = true;
 
-                            TransferSerialCOM1(ResponseFrameOPT2());
+                            TransferSerialCOM1(ResponseFrameOPT2(CurrentOPT2COM1));
                             return;
                         }
 
@@ -1147,7 +1147,7 @@ namespace TALDARIA.Forms
                         {
                             CurrentOPT2COM1.IsErrorSettingStatus = true;
 
-                            TransferSerialCOM1(ResponseFrameOPT2());
+                            TransferSerialCOM1(ResponseFrameOPT2(CurrentOPT2COM1));
                             return;
                         }
 

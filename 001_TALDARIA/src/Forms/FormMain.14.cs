@@ -143,7 +143,7 @@ namespace TALDARIA.Forms
                             catch
                             {
                                 CurrentOPT2COM3.IsErrorReceivedData = true;
-                                TransferSerialCOM3(ResponseFrameOPT2());
+                                TransferSerialCOM3(ResponseFrameOPT2(CurrentOPT2COM3));
                                 // The COM3 OPT2 error paths return instead of break, so the
                                 // barcode block below is skipped for these frames. The COM4 and
                                 // Ethernet handlers use break here.
@@ -155,7 +155,7 @@ namespace TALDARIA.Forms
                             if ((productNumberSerial < 0) || (productNumberSerial > 50))
                             {
                                 CurrentOPT2COM3.IsErrorSettingStatus = true;
-                                TransferSerialCOM3(ResponseFrameOPT2());
+                                TransferSerialCOM3(ResponseFrameOPT2(CurrentOPT2COM3));
                                 return;
                             }
                             else
@@ -174,7 +174,7 @@ namespace TALDARIA.Forms
                         else //recevied data frme have errer
                         {
                             CurrentOPT2COM3.IsErrorReceivedData = true;
-                            TransferSerialCOM3(ResponseFrameOPT2());
+                            TransferSerialCOM3(ResponseFrameOPT2(CurrentOPT2COM3));
                             return;
                         }
                     }
@@ -519,7 +519,7 @@ namespace TALDARIA.Forms
                             catch
                             {
                                 CurrentOPT2COM4.IsErrorReceivedData = true;
-                                TransferSerialCOM4(ResponseFrameOPT2());
+                                TransferSerialCOM4(ResponseFrameOPT2(CurrentOPT2COM4));
                                 // Break inside the catch leaves the switch section, so
                                 // out-of-range checking and the product change are skipped.
                                 break;
@@ -527,7 +527,7 @@ namespace TALDARIA.Forms
                             if ((productNumberSerial < 0) || (productNumberSerial > 50))
                             {
                                 CurrentOPT2COM4.IsErrorSettingStatus = true;
-                                TransferSerialCOM4(ResponseFrameOPT2());
+                                TransferSerialCOM4(ResponseFrameOPT2(CurrentOPT2COM4));
                             }
                             else
                             {
@@ -540,7 +540,7 @@ namespace TALDARIA.Forms
                         else //recevied data frme have errer
                         {
                             CurrentOPT2COM4.IsErrorReceivedData = true;
-                            TransferSerialCOM4(ResponseFrameOPT2());
+                            TransferSerialCOM4(ResponseFrameOPT2(CurrentOPT2COM4));
                         }
                     }
                     #endregion
@@ -810,13 +810,13 @@ namespace TALDARIA.Forms
                             catch
                             {
                                 CurrentOPT2Ethernet.IsErrorReceivedData = true;
-                                EthernetWeightData(ResponseFrameOPT2());
+                                EthernetWeightData(ResponseFrameOPT2(CurrentOPT2Ethernet));
                                 break;
                             }
                             if ((productNumberEthernet < 0) || (productNumberEthernet > 50))
                             {
                                 CurrentOPT2Ethernet.IsErrorSettingStatus = true;
-                                EthernetWeightData(ResponseFrameOPT2());
+                                EthernetWeightData(ResponseFrameOPT2(CurrentOPT2Ethernet));
                             }
                             else
                             {
@@ -829,7 +829,7 @@ namespace TALDARIA.Forms
                         else //recevied data frme have errer
                         {
                             CurrentOPT2Ethernet.IsErrorReceivedData = true;
-                            EthernetWeightData(ResponseFrameOPT2());
+                            EthernetWeightData(ResponseFrameOPT2(CurrentOPT2Ethernet));
                         }
                     }
                     break;

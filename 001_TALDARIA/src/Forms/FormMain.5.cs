@@ -137,6 +137,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM1(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                     break;
                                 case (int)DataStore.SerialMode.f10_MACSA_Laser:
+                                    IsMACSARetransmissionCOM1 = false;
                                     TransferSerialCOM1(CurrentMACSACOM1 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case (int)DataStore.SerialMode.f11_Markoprint:
@@ -246,6 +247,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM3(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM3));
                                     break;
                                 case (int)DataStore.SerialMode.f10_MACSA_Laser:
+                                    IsMACSARetransmissionCOM3 = false;
                                     TransferSerialCOM3(CurrentMACSACOM3 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case (int)DataStore.SerialMode.f11_Markoprint:
@@ -345,6 +347,7 @@ namespace TALDARIA.Forms
                                     TransferSerialCOM4(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM4));
                                     break;
                                 case (int)DataStore.SerialMode.f10_MACSA_Laser:
+                                    IsMACSARetransmissionCOM4 = false;
                                     TransferSerialCOM4(CurrentMACSACOM4 = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                     break;
                                 case (int)DataStore.SerialMode.f11_Markoprint:
@@ -463,6 +466,7 @@ namespace TALDARIA.Forms
                                                     EthernetServerSendMessage(Client, Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                                     break;
                                                 case (int)DataStore.EthernetMode.f10_MACSA_Laser:
+                                                    IsMACSARetransmissionEthernet = false;
                                                     EthernetServerSendMessage(Client, CurrentMACSAEthernet = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                                     break;
                                                 case (int)DataStore.EthernetMode.f11_Markoprint:
@@ -564,6 +568,7 @@ namespace TALDARIA.Forms
                                             EthernetWeightData(Transfer_9_Hitachi(CurrentWeightData, DataStore.SerialCOM.COM1));
                                             break;
                                         case (int)DataStore.EthernetMode.f10_MACSA_Laser:
+                                            IsMACSARetransmissionEthernet = false;
                                             EthernetWeightData(CurrentMACSAEthernet = Transfer_10_MACSA(CurrentWeightData, CurrentProductItem));
                                             break;
                                         case (int)DataStore.EthernetMode.f11_Markoprint:
@@ -991,7 +996,7 @@ namespace TALDARIA.Forms
                                 }
 
                                 // Backup format 1 buffers every item and flushes on a timer. Other
-                                // formats back up only items that are not Pass.
+                                // formats write at once but skip results still marked Ready.
                                 if (SystemConfig1.IsDataBackup == true)
                                 {
                                     if (SystemConfig1.DatabackupFormat == 1)
@@ -1030,8 +1035,7 @@ namespace TALDARIA.Forms
                                     }
                                     else
                                     {
-                                        // In non-buffered formats, Pass items are never backed up.
-                                        if (CurrentWeightData.JudgmentStatus != DataStore.JudgmentStatus.Pass)
+                                        if (CurrentWeightData.JudgmentStatus != DataStore.JudgmentStatus.Ready)
                                         {
                                             DataBackup0(CurrentWeightData);
                                         }

@@ -86,7 +86,7 @@ public partial class FormMain : Form
 
 	public void OpenSerialCOM4()
 	{
-		if (SystemConfig1.SerialCOM4Mode == 0 || SystemConfig1.SerialCOM4Mode == 16)
+		if (SystemConfig1.SerialCOM4Mode == 0)
 		{
 			return;
 		}

@@ -908,24 +908,24 @@ namespace TALDARIA.Forms
         /// <summary>
         /// 응답 프레임 생성- OPT2   2019-09-24
         /// </summary>        
-        private string ResponseFrameOPT2()
+        private string ResponseFrameOPT2(SerialOPT2 opt2)
         {
             StringBuilder strTemp = new StringBuilder();
 
             // The reply is built only once per received request. The flag is cleared here, so a
             // second call returns an empty string until new data arrives.
-            if (CurrentOPT2COM1.IsReceivedData == true)
+            if (opt2.IsReceivedData == true)
             {
-                CurrentOPT2COM1.IsReceivedData = false;
+                opt2.IsReceivedData = false;
 
                 strTemp.Append('\x02');
 
                 //Error Type
-                if (CurrentOPT2COM1.IsErrorReceivedData == true)
+                if (opt2.IsErrorReceivedData == true)
                     strTemp.Append("1");
-                else if (CurrentOPT2COM1.IsErrorSettingStatus == true)
+                else if (opt2.IsErrorSettingStatus == true)
                     strTemp.Append("2");
-                else if (CurrentOPT2COM1.IsFailProductChange == true)
+                else if (opt2.IsFailProductChange == true)
                     strTemp.Append("3");
                 else
                     strTemp.Append("0");
@@ -1013,8 +1013,8 @@ namespace TALDARIA.Forms
         /// </summary>        
         public void OpenSerialCOM1()
         {
-            //PC모드 또는 OFF모드일 때, 모두 종료
-            if (SystemConfig1.SerialCOM1Mode == 0 || SystemConfig1.SerialCOM1Mode == 16)
+            //OFF모드일 때, 모두 종료
+            if (SystemConfig1.SerialCOM1Mode == 0)
             { return; }
 
             // Closing before reconfiguring lets the new baud rate take effect when the port is
@@ -1179,8 +1179,8 @@ namespace TALDARIA.Forms
         /// </summary>        
         public void OpenSerialCOM3()
         {
-            //PC모드 또는 OFF모드일 때, 모두 종료
-            if (SystemConfig1.SerialCOM3Mode == 0 || SystemConfig1.SerialCOM3Mode == 16)
+            //OFF모드일 때, 모두 종료
+            if (SystemConfig1.SerialCOM3Mode == 0)
             { return; }
 
             if (smartSerialPort3.IsOpen)    //이미 포트가 열려 있으면 닫는다.
