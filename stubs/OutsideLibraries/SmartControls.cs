@@ -56,6 +56,19 @@ namespace SmartX
                 { ContentAlignment.TopRight, ContentAlignment.MiddleRight } };
             TextAlign = table[h, v];
         }
+
+        // The text is drawn even where its line is taller than the label; a plain Label draws
+        // nothing then.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            int h = m_TextHAlign == TextHorAlign.LEFT ? -1 : m_TextHAlign == TextHorAlign.RIGHT ? 1 : 0;
+            using (Brush b = new SolidBrush(ForeColor))
+            using (StringFormat f = SmartDraw.Format(h, m_TextVAlign == TextVerAlign.TOP ? -1 : 0))
+            {
+                if (!Wordwrap) { f.FormatFlags |= StringFormatFlags.NoWrap; }
+                e.Graphics.DrawString(Text, Font, b, ClientRectangle, f);
+            }
+        }
     }
 
     /// <summary>
