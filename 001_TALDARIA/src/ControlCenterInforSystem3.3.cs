@@ -305,6 +305,22 @@ namespace TALDARIA
             labelServerPort.Text = "-";
             labelClientServerIP.Text = "-";
             labelClientServerPort.Text = "-";
+            labelSpeed1.Text = "-";
+            labelPoleCount1.Text = "-";
+            labelReductionRatio1.Text = "-";
+            labelMotorDirection1.Text = "-";
+            labelSpeed2.Text = "-";
+            labelPoleCount2.Text = "-";
+            labelReductionRatio2.Text = "-";
+            labelMotorDirection2.Text = "-";
+            labelSpeed3.Text = "-";
+            labelPoleCount3.Text = "-";
+            labelReductionRatio3.Text = "-";
+            labelMotorDirection3.Text = "-";
+            labelSpeed4.Text = "-";
+            labelPoleCount4.Text = "-";
+            labelReductionRatio4.Text = "-";
+            labelMotorDirection4.Text = "-";
 
             // Color
             labelBuzzerOn.ForeColor = Color.White;
@@ -330,6 +346,22 @@ namespace TALDARIA
             labelServerPort.ForeColor = Color.White;
             labelClientServerIP.ForeColor = Color.White;
             labelClientServerPort.ForeColor = Color.White;
+            labelSpeed1.ForeColor = Color.White;
+            labelPoleCount1.ForeColor = Color.White;
+            labelReductionRatio1.ForeColor = Color.White;
+            labelMotorDirection1.ForeColor = Color.White;
+            labelSpeed2.ForeColor = Color.White;
+            labelPoleCount2.ForeColor = Color.White;
+            labelReductionRatio2.ForeColor = Color.White;
+            labelMotorDirection2.ForeColor = Color.White;
+            labelSpeed3.ForeColor = Color.White;
+            labelPoleCount3.ForeColor = Color.White;
+            labelReductionRatio3.ForeColor = Color.White;
+            labelMotorDirection3.ForeColor = Color.White;
+            labelSpeed4.ForeColor = Color.White;
+            labelPoleCount4.ForeColor = Color.White;
+            labelReductionRatio4.ForeColor = Color.White;
+            labelMotorDirection4.ForeColor = Color.White;
         }
 
         /// <summary>

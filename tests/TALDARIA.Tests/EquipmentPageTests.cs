@@ -138,6 +138,13 @@ namespace TALDARIA.Tests
                 Ui.Run(() => Ui.Click(Ui.Get<Control>(menu.CenterInforSystem2, "buttonLoad")));
                 Ui.WaitUntil(() => Ui.Get<Control>(menu.CenterInforSystem2, "labelPIN3").Text == "None", "the board's pins");
                 Assert.Equal(System.Drawing.Color.White, Ui.Run(() => Ui.Get<Control>(menu.CenterInforSystem2, "labelPIN3").ForeColor));
+
+                // The same reply marks system info 3's motor 1 speed (0 on the board, 80 on the panel);
+                // showing that page again blanks it and takes the mark away.
+                Ui.WaitUntil(() => Ui.Get<Control>(menu.CenterInforSystem3, "labelSpeed1").ForeColor == System.Drawing.Color.Red, "motor 1 marked");
+                Ui.Run(() => Ui.Click(Ui.Get<Control>(menu.CenterInforSystem2, "buttonNext")));
+                Assert.Equal("-", Ui.Run(() => Ui.Get<Control>(menu.CenterInforSystem3, "labelSpeed1").Text));
+                Assert.Equal(System.Drawing.Color.White, Ui.Run(() => Ui.Get<Control>(menu.CenterInforSystem3, "labelSpeed1").ForeColor));
             }
         }
 
