@@ -163,5 +163,15 @@ namespace TALDARIA.Tests
                 Assert.True(Ui.Run(() => panel.Main.SystemConfig2.IsCommunicationOption));
             }
         }
+
+        [Fact]
+        public void TheEngineerPageShowsItsListsInCzech()
+        {
+            using (Panel panel = new Panel().StartWith(main => main.SystemConfig1.Language = DataStore.LanguageID.Czech))
+            {
+                panel.Open("buttonEquipment", "buttonEngineer");
+                Assert.Equal(0, Ui.Run(() => Ui.Get<ComboBox>(panel.Main.ChildFormMenu.CenterEquipEngineer, "comboBoxEquipmentType").SelectedIndex));
+            }
+        }
     }
 }

@@ -151,6 +151,19 @@ namespace TALDARIA.Controls
 
             if (this.ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Czech)
             {
+                this.comboBoxEquipmentType.SelectedIndexChanged -= new EventHandler(this.comboBoxEquipmentType_SelectedIndexChanged);
+                this.comboBoxEquipmentType.Items.Clear();
+                this.comboBoxEquipmentType.Items.Add("Conveyor");
+                this.comboBoxEquipmentType.Items.Add("Stop-Weight");
+                this.comboBoxEquipmentType.Items.Add("Updown");
+                this.comboBoxEquipmentType.SelectedIndexChanged += new EventHandler(this.comboBoxEquipmentType_SelectedIndexChanged);
+
+                this.comboBoxOptionBoard.SelectedIndexChanged -= new EventHandler(this.comboBoxOptionBoard_SelectedIndexChanged);
+                this.comboBoxOptionBoard.Items.Clear();
+                this.comboBoxOptionBoard.Items.Add("None");
+                this.comboBoxOptionBoard.Items.Add("OPT1");
+                this.comboBoxOptionBoard.Items.Add("OPT2");
+                this.comboBoxOptionBoard.SelectedIndexChanged += new EventHandler(this.comboBoxOptionBoard_SelectedIndexChanged);
                 return;
             }
 
