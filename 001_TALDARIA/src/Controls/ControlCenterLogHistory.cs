@@ -331,7 +331,7 @@ namespace TALDARIA.Controls
             }
             else
             {
-                CurrentCount = CurrentCount - value;
+                CurrentCount = CurrentCount - value + (CurrentCount == TotalCount ? 1 : 0);
                 start = CurrentCount - ListBoxLineCount;
                 end = CurrentCount;
             }
@@ -426,6 +426,9 @@ namespace TALDARIA.Controls
                 if (!readSuccess)
                 {
                     FileClose();
+                    ParentForm.ParentForm.IsLogProcessing = false;
+                    ParentForm.SplashFinish();
+                    Enabled = true;
                     return;
                 }
 
