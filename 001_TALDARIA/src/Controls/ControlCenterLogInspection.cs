@@ -401,7 +401,7 @@ namespace TALDARIA.Controls
             }
             else
             {
-                CurrentCount -= value;
+                CurrentCount = CurrentCount - value + (CurrentCount == TotalCount ? 1 : 0);
                 nStart = (CurrentCount) - ListBoxLineCount;
                 nEnd = CurrentCount;
             }
@@ -528,6 +528,9 @@ namespace TALDARIA.Controls
                 {
                     smartFile1.Close();
                     IsFileOpen = false;
+                    ParentForm.ParentForm.IsLogProcessing = false;
+                    ParentForm.SplashFinish();
+                    Enabled = true;
                     return;
                 }
 
