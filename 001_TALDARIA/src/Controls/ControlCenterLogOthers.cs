@@ -369,11 +369,11 @@ namespace TALDARIA.Controls
 			ClearListBox();
 
 			// A step past the end pins the window to the last page. For example, TotalCount 100
-			// and CurrentCount 90 gives start 85, end 101 and CurrentCount 100.
+			// and CurrentCount 90 gives start 84, end 100 and CurrentCount 100.
 			if ((CurrentCount + value) >= TotalCount)
 			{
-				startIndex = TotalCount - ListBoxLineCount + 1;
-				endIndex = TotalCount + 1;
+				startIndex = TotalCount - ListBoxLineCount;
+				endIndex = TotalCount;
 				CurrentCount = TotalCount;
 			}
 			else
@@ -451,6 +451,9 @@ namespace TALDARIA.Controls
 				{
 					smartFile1.Close();
 					IsFileOpen = false;
+					ParentForm.ParentForm.IsLogProcessing = false;
+					ParentForm.SplashFinish();
+					Enabled = true;
 					return;
 				}
 
