@@ -265,7 +265,7 @@ namespace TALDARIA.Forms
                 smartFileIO.WriteStructure_Begin(structUserItem, i);
             }
 
-            smartFileIO.WriteString_End();
+            smartFileIO.WriteStructure_End();
             smartFileIO.Close();
             #endregion
             #endregion
@@ -423,7 +423,7 @@ namespace TALDARIA.Forms
                 smartFileIO.WriteStructure_Begin(structUserItem, i);
             }
 
-            smartFileIO.WriteString_End();
+            smartFileIO.WriteStructure_End();
             smartFileIO.Close();
             #endregion
             #endregion
@@ -577,7 +577,7 @@ namespace TALDARIA.Forms
                 smartFileIO.WriteStructure_Begin(structUserItem, i);
             }
 
-            smartFileIO.WriteString_End();
+            smartFileIO.WriteStructure_End();
             smartFileIO.Close();
             #endregion
             #endregion
