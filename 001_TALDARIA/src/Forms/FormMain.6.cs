@@ -1002,9 +1002,9 @@ namespace TALDARIA.Forms
                 tempMessage.Append('U');
                 tempMessage.Append('K');
                 tempMessage.Append('\n');
-                // The trimmed WeightString must hold at least 4 characters, or Substring throws.
+                // A trimmed WeightString shorter than 4 characters is right-aligned to 4.
                 // Only the first 4 characters are sent, e.g. "1234.5" gives "1234".
-                string tempString = weight.WeightString.Trim().Substring(0, 4);
+                string tempString = weight.WeightString.Trim().PadLeft(4).Substring(0, 4);
                 if (tempString.Trim() == "")
                 {
                     tempString = "   0";
