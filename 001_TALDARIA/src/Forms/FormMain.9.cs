@@ -10,6 +10,9 @@ namespace TALDARIA.Forms
 	public partial class FormMain : Form
 	{
 		#region 이더넷 통신
+		// 1 while a receive thread exists, from its start until its finally block ends.
+		private int EthernetThreadRunning = 0;
+
 		public void TimerPingDisabled()
 		{
 			// Does nothing unless disconnect detection is enabled.
@@ -69,6 +72,10 @@ namespace TALDARIA.Forms
 				return;
 			}
 			
+			// A connection attempt still in progress keeps this at 1, so only one thread runs.
+			if (Interlocked.CompareExchange(ref EthernetThreadRunning, 1, 0) != 0)
+				return;
+
 			// 스레드로 접속시도
 			try
 			{
@@ -80,6 +87,7 @@ namespace TALDARIA.Forms
 			}
 			catch
 			{
+				Interlocked.Exchange(ref EthernetThreadRunning, 0);
 				TextStatusOut(">Thread Error");
 			}
 		}
@@ -196,6 +204,7 @@ namespace TALDARIA.Forms
 				if (null != EthernetStmWriter) EthernetStmWriter.Close();
 				if (null != EthernetNetStream) EthernetNetStream.Close();
 				if (null != EthernetTcpClient) EthernetTcpClient.Close();
+				Interlocked.Exchange(ref EthernetThreadRunning, 0);
 			}
 		}
 
