@@ -26,11 +26,14 @@ namespace TALDARIA.Tests
                 {
                     panel.Main.SystemConfig1.UsbID = 42;
                     panel.Main.SaveSystemConfigurationFile1(panel.Main.SystemConfig1);
+                    panel.Main.SystemConfig2.MarkoprintLineNumberEthernet = 2;
+                    panel.Main.SaveSystemConfigurationFile2(panel.Main.SystemConfig2);
                 });
 
                 panel.Restart();
 
                 Assert.Equal(42, Ui.Run(() => panel.Main.SystemConfig1.UsbID));
+                Assert.Equal(2, Ui.Run(() => panel.Main.SystemConfig2.MarkoprintLineNumberEthernet));
             }
         }
 

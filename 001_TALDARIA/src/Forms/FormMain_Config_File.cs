@@ -299,6 +299,11 @@ namespace TALDARIA.Forms
                 SystemConfig2.ConveyorLength = mydata.ConveyorLength;
                 SystemConfig2.SortingPointLength = mydata.SortingPointLength;
                 SystemConfig2.BLDCTotalMotorNum = mydata.BLDCTotalMotorNum;
+                SystemConfig2.IsMarkoprintTodaytDatePrintEthernet = mydata.IsMarkoprintTodaytDatePrintEthernet;
+                SystemConfig2.IsMarkoprintDatePrintEthernet = mydata.IsMarkoprintDatePrintEthernet;
+                SystemConfig2.MarkoprintLineNumberEthernet = mydata.MarkoprintLineNumberEthernet;
+                SystemConfig2.HitachiRoomNumberEthernet = mydata.HitachiRoomNumberEthernet;
+                SystemConfig2.MarkoprintDateSettingEthernet = mydata.MarkoprintDateSettingEthernet;
                 // An empty address in the file does not clear the setting; the address already
                 // held in SystemConfig2 is kept.
                 address = mydata.EthernetAddress;
