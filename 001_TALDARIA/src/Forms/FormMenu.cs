@@ -245,6 +245,7 @@ namespace TALDARIA.Forms
 
             // CurrentControlEnable toggles exactly the buttons in this collection.
             CollectionButtonMenu.Add(this.buttonBasic);
+            CollectionButtonMenu.Add(this.buttonConfiguration);
             CollectionButtonMenu.Add(this.buttonSystem);
             CollectionButtonMenu.Add(this.buttonEquipment);
             CollectionButtonMenu.Add(this.buttonInformation);
