@@ -10,7 +10,7 @@ mkdir -p run
 port="${MAINBOARD_PORT:-29102}"
 export SMARTX_COM2="127.0.0.1:$port"
 if [ -n "$DISPLAY" ]; then launcher=(); else launcher=(xvfb-run -a -s "-screen 0 800x600x24"); fi
-(cd run && sleep 1 && exec "${launcher[@]}" mono ../001_TALDARIA/bin/Debug/net48/TALDARIA.exe) &
+(cd run && sleep 1 && exec "${launcher[@]}" mono ../TALDARIA/bin/Debug/net48/TALDARIA.exe) &
 program=$!
 trap 'kill $program 2>/dev/null' EXIT
 mono stubs/MainBoard/bin/Debug/net48/MainBoard.exe "$port"
