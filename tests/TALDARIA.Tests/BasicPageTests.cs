@@ -6,7 +6,7 @@ using Panel = TALDARIA.Tests.Harness.Panel;
 
 namespace TALDARIA.Tests
 {
-    /// <summary>The Basic pages (jobs 14 to 17).</summary>
+    /// <summary>The Basic pages.</summary>
     public class BasicPageTests
     {
         [Fact]

@@ -11,7 +11,7 @@ using Panel = TALDARIA.Tests.Harness.Panel;
 
 namespace TALDARIA.Tests
 {
-    /// <summary>Results out on COM1/3/4 and Ethernet, the barcode scanner, OPT2 and Modbus (jobs 36 to 41).</summary>
+    /// <summary>Results out on COM1/3/4 and Ethernet, the barcode scanner, OPT2 and Modbus.</summary>
     public class CommsTests
     {
         private const int ProductOffsetIn9033 = 141;

@@ -9,7 +9,7 @@ using Panel = TALDARIA.Tests.Harness.Panel;
 
 namespace TALDARIA.Tests
 {
-    /// <summary>The Configuration pages (jobs 18 to 21).</summary>
+    /// <summary>The Configuration pages.</summary>
     public class ConfigPageTests
     {
         [Fact]

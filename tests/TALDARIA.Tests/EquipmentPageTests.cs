@@ -8,7 +8,7 @@ using Panel = TALDARIA.Tests.Harness.Panel;
 
 namespace TALDARIA.Tests
 {
-    /// <summary>The Equipment and Information pages (jobs 28 to 33, 44, 45).</summary>
+    /// <summary>The Equipment and Information pages.</summary>
     public class EquipmentPageTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TALDARIA.Tests
 {
-    /// <summary>The jobs that run through the main board on COM2 (jobs 3 to 5, 8 to 10, 12, 35, 42).</summary>
+    /// <summary>What runs through the main board on COM2.</summary>
     public class MainBoardTests
     {
         private static string Address(string frame)

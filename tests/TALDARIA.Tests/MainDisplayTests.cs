@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TALDARIA.Tests
 {
-    /// <summary>The main screen's views (jobs 6, 7, 9 to 11).</summary>
+    /// <summary>The main screen's views.</summary>
     public class MainDisplayTests
     {
         private static string Text(Control view, string name)

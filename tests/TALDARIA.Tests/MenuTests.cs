@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TALDARIA.Tests
 {
-    /// <summary>Job 2: the menu, its side buttons, bars and pages.</summary>
+    /// <summary>The menu, its side buttons, bars and pages.</summary>
     public class MenuTests
     {
         private static readonly string[][] s_Bars =

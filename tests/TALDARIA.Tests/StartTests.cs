@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TALDARIA.Tests
 {
-    /// <summary>Job 1: the program starts to the main screen and keeps its settings in files.</summary>
+    /// <summary>The program starts to the main screen and keeps its settings in files.</summary>
     public class StartTests
     {
         [Fact]

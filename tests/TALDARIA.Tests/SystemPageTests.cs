@@ -7,7 +7,7 @@ using Panel = TALDARIA.Tests.Harness.Panel;
 
 namespace TALDARIA.Tests
 {
-    /// <summary>The System pages (jobs 22 to 27).</summary>
+    /// <summary>The System pages.</summary>
     public class SystemPageTests
     {
         private static void Key(Panel panel, Control page, string label, string keys)
