@@ -191,57 +191,57 @@ namespace TALDARIA.Controls
 
             if (this.ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.English)
             {
-                buttonInformation.DisableImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_info_d));
-                buttonInformation.DownImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_info_s));
-                buttonInformation.UpImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_info_n));
+                buttonInformation.DisableImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_info_d));
+                buttonInformation.DownImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_info_s));
+                buttonInformation.UpImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_info_n));
 
-                buttonAS.DisableImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_as_d));
-                buttonAS.DownImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_as_s));
-                buttonAS.UpImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_as_n));
+                buttonAS.DisableImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_as_d));
+                buttonAS.DownImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_as_s));
+                buttonAS.UpImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Inforhelp_as_n));
             }
             else if (this.ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Chinese)
             {
-                buttonInformation.DisableImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_info_d));
-                buttonInformation.DownImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_info_s));
-                buttonInformation.UpImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_info_n));
+                buttonInformation.DisableImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_info_d));
+                buttonInformation.DownImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_info_s));
+                buttonInformation.UpImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_info_n));
 
-                buttonAS.DisableImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_as_d));
-                buttonAS.DownImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_as_s));
-                buttonAS.UpImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_as_n));
+                buttonAS.DisableImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_as_d));
+                buttonAS.DownImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_as_s));
+                buttonAS.UpImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Chn_Inforhelp_as_n));
             }
             else if (this.ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
             {
 			}
 				else if (this.ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Russian)
 				{
-					buttonInformation.DisableImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Инфо_успок));
-					buttonInformation.DownImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Инфо_нажат));
-					buttonInformation.UpImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Инфо_отпущен));
+					buttonInformation.DisableImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Инфо_успок));
+					buttonInformation.DownImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Инфо_нажат));
+					buttonInformation.UpImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.Инфо_отпущен));
 
-					buttonAS.DisableImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.WA_успок));
-					buttonAS.DownImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.WA_нажат));
-					buttonAS.UpImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.WA_отпущен));
+					buttonAS.DisableImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.WA_успок));
+					buttonAS.DownImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.WA_нажат));
+					buttonAS.UpImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.WA_отпущен));
 				}
 				else if (this.ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.German)
 				{
-                buttonInformation.DisableImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.IW_Hilfe_d));
-                buttonInformation.DownImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.IW_Hilfe_p));
-                buttonInformation.UpImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.IW_Hilfe_n));
+                buttonInformation.DisableImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.IW_Hilfe_d));
+                buttonInformation.DownImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.IW_Hilfe_p));
+                buttonInformation.UpImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.IW_Hilfe_n));
 
-                buttonAS.DisableImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.AS_d));
-                buttonAS.DownImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.AS_p));
-                buttonAS.UpImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.AS_n));
+                buttonAS.DisableImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.AS_d));
+                buttonAS.DownImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.AS_p));
+                buttonAS.UpImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.AS_n));
             }
 			else
 			{
                 // Any language not matched above gets this set.
-                buttonInformation.DisableImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_ИНФ_d));
-                buttonInformation.DownImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_ИНФ_p));
-                buttonInformation.UpImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_ИНФ_n));
+                buttonInformation.DisableImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_ИНФ_d));
+                buttonInformation.DownImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_ИНФ_p));
+                buttonInformation.UpImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_ИНФ_n));
 
-                buttonAS.DisableImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_AS_d));
-                buttonAS.DownImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_AS_p));
-                buttonAS.UpImage = new Bitmap((Image)imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_AS_n));
+                buttonAS.DisableImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_AS_d));
+                buttonAS.DownImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_AS_p));
+                buttonAS.UpImage = new Bitmap(imageLibrary.GetImage(SynoTix.ButtonImageLoader.ButtonImages.ЦСС_СИС_AS_n));
             }
 
 		}

@@ -34,17 +34,17 @@ namespace TALDARIA.Controls
             SynoTix.ButtonImageLoader myImageDll = new ButtonImageLoader();
             // Any language not matched below gets the Turkish image.
             if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.English)
-                this.smartGroupBox1.Image = (Bitmap)new System.Drawing.Bitmap((Image)myImageDll.GetImage(ButtonImageLoader.ButtonImages.LCDAutoZero));
+                this.smartGroupBox1.Image = new Bitmap(myImageDll.GetImage(ButtonImageLoader.ButtonImages.LCDAutoZero));
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Chinese)
-                this.smartGroupBox1.Image = (Bitmap)new System.Drawing.Bitmap((Image)myImageDll.GetImage(ButtonImageLoader.ButtonImages.LCDAutoZeroChinese));
+                this.smartGroupBox1.Image = new Bitmap(myImageDll.GetImage(ButtonImageLoader.ButtonImages.LCDAutoZeroChinese));
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Czech)
             { }
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Russian)
-                this.smartGroupBox1.Image = (Bitmap)new System.Drawing.Bitmap((Image)myImageDll.GetImage(ButtonImageLoader.ButtonImages.LCDAutoZeroRussian));
+                this.smartGroupBox1.Image = new Bitmap(myImageDll.GetImage(ButtonImageLoader.ButtonImages.LCDAutoZeroRussian));
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.German)
-                this.smartGroupBox1.Image = (Bitmap)new System.Drawing.Bitmap((Image)myImageDll.GetImage(ButtonImageLoader.ButtonImages.LCDAutoZeroGerman));
+                this.smartGroupBox1.Image = new Bitmap(myImageDll.GetImage(ButtonImageLoader.ButtonImages.LCDAutoZeroGerman));
             else
-                this.smartGroupBox1.Image = (Bitmap)new System.Drawing.Bitmap((Image)myImageDll.GetImage(ButtonImageLoader.ButtonImages.LCDAutoZeroTurkish));
+                this.smartGroupBox1.Image = new Bitmap(myImageDll.GetImage(ButtonImageLoader.ButtonImages.LCDAutoZeroTurkish));
         }
         /// <summary>
         /// The handler is detached while the list is filled and index 0 is selected, so building
