@@ -453,9 +453,8 @@ namespace TALDARIA
         {
             String filename = "";
             
-            Bitmap destination = new Bitmap(800, 480);
+            Bitmap destination = GalnetixGraphics.CopyFromScreen();
 
-            destination = GalnetixGraphics.CopyFromScreen();
             // The file name is the backup folder path joined directly to the serial number. The
             // folder path therefore has to end with a separator. Each capture for the same serial
             // number writes to the same file and replaces the earlier one.

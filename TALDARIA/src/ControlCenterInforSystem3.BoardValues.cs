@@ -552,8 +552,7 @@ namespace TALDARIA
         private void buttonCapture_Click(object sender, EventArgs e)
         {
             string filename = "";
-            Bitmap bitmap = new Bitmap(800, 480);
-            bitmap = GalnetixGraphics.CopyFromScreen();
+            Bitmap bitmap = GalnetixGraphics.CopyFromScreen();
 
             filename = string.Format("{0}{1}_SystemInfo2.jpg", ParentForm.ParentForm.PathDataBackupFolder, ParentForm.ParentForm.SystemConfig1.SerialNumber);
             bitmap.Save(filename, System.Drawing.Imaging.ImageFormat.Jpeg);

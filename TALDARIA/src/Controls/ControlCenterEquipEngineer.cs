@@ -645,10 +645,9 @@ namespace TALDARIA.Controls
 
         private void buttonCapture_Click(object sender, EventArgs e)
         {
-            Bitmap bitmap = new Bitmap(800, 480);
+            Bitmap bitmap = GalnetixGraphics.CopyFromScreen();
             string str;
 
-            bitmap = GalnetixGraphics.CopyFromScreen();
             // There is no separator between the folder and the serial number, so
             // PathDataBackupFolder must end with one. For example, folder "D:\Backup\" and serial
             // "A100" give "D:\Backup\A100_EngineerSetting.jpg". A later capture with the same
