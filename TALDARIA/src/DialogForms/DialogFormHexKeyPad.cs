@@ -779,7 +779,7 @@ namespace TALDARIA.DialogForms
         }
         private void InitializeDesign(DataStore.LanguageID language)
         {
-            SynoTix.Class1 ITC81DB_20Image = new SynoTix.Class1();
+            SynoTix.ButtonImageLoader ITC81DB_20Image = new SynoTix.ButtonImageLoader();
 
             if (language == DataStore.LanguageID.English)
             {                
